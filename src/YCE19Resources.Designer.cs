@@ -169,5 +169,372 @@ namespace SOLSAVO {
                 return ResourceManager.GetString("LabelTabLogGet", resourceCulture);
             }
         }
+        
+        internal static string CaptionATISCodeClear {
+            get {
+                return ResourceManager.GetString("CaptionATISCodeClear", resourceCulture);
+            }
+        }
+        
+        internal static string CaptionProgramToRadio {
+            get {
+                return ResourceManager.GetString("CaptionProgramToRadio", resourceCulture);
+            }
+        }
+        
+        internal static string CaptionReadFromRadio {
+            get {
+                return ResourceManager.GetString("CaptionReadFromRadio", resourceCulture);
+            }
+        }
+        
+        internal static string CaptionReset {
+            get {
+                return ResourceManager.GetString("CaptionReset", resourceCulture);
+            }
+        }
+        
+        internal static string Dialog00_03 {
+            get {
+                return ResourceManager.GetString("Dialog00_03", resourceCulture);
+            }
+        }
+        
+        internal static string Dialog00_05 {
+            get {
+                return ResourceManager.GetString("Dialog00_05", resourceCulture);
+            }
+        }
+        
+        internal static string Dialog00_16 {
+            get {
+                return ResourceManager.GetString("Dialog00_16", resourceCulture);
+            }
+        }
+        
+        internal static string Dialog00_25 {
+            get {
+                return ResourceManager.GetString("Dialog00_25", resourceCulture);
+            }
+        }
+        
+        internal static string Dialog00_31 {
+            get {
+                return ResourceManager.GetString("Dialog00_31", resourceCulture);
+            }
+        }
+        
+        internal static string Dialog01_22 {
+            get {
+                return ResourceManager.GetString("Dialog01_22", resourceCulture);
+            }
+        }
+        
+        internal static string Dialog02_10 {
+            get {
+                return ResourceManager.GetString("Dialog02_10", resourceCulture);
+            }
+        }
+        
+        internal static string Dialog02_13 {
+            get {
+                return ResourceManager.GetString("Dialog02_13", resourceCulture);
+            }
+        }
+        
+        internal static string Dialog02_14 {
+            get {
+                return ResourceManager.GetString("Dialog02_14", resourceCulture);
+            }
+        }
+        
+        internal static string Dialog02_15 {
+            get {
+                return ResourceManager.GetString("Dialog02_15", resourceCulture);
+            }
+        }
+        
+        internal static string Dialog02_16 {
+            get {
+                return ResourceManager.GetString("Dialog02_16", resourceCulture);
+            }
+        }
+        
+        internal static string Dialog02_17 {
+            get {
+                return ResourceManager.GetString("Dialog02_17", resourceCulture);
+            }
+        }
+        
+        internal static string Dialog02_18 {
+            get {
+                return ResourceManager.GetString("Dialog02_18", resourceCulture);
+            }
+        }
+        
+        internal static string Dialog02_28 {
+            get {
+                return ResourceManager.GetString("Dialog02_28", resourceCulture);
+            }
+        }
+        
+        internal static string Dialog04_03 {
+            get {
+                return ResourceManager.GetString("Dialog04_03", resourceCulture);
+            }
+        }
+        
+        internal static string Dialog04_04 {
+            get {
+                return ResourceManager.GetString("Dialog04_04", resourceCulture);
+            }
+        }
+        
+        internal static string Dialog04_05 {
+            get {
+                return ResourceManager.GetString("Dialog04_05", resourceCulture);
+            }
+        }
+        
+        internal static string Dialog04_06 {
+            get {
+                return ResourceManager.GetString("Dialog04_06", resourceCulture);
+            }
+        }
+        
+        internal static string Dialog06_02_01 {
+            get {
+                return ResourceManager.GetString("Dialog06_02_01", resourceCulture);
+            }
+        }
+        
+        internal static string Dialog06_02_02 {
+            get {
+                return ResourceManager.GetString("Dialog06_02_02", resourceCulture);
+            }
+        }
+        
+        internal static string Dialog06_02_03 {
+            get {
+                return ResourceManager.GetString("Dialog06_02_03", resourceCulture);
+            }
+        }
+        
+        internal static string Dialog06_02_04 {
+            get {
+                return ResourceManager.GetString("Dialog06_02_04", resourceCulture);
+            }
+        }
+        
+        internal static string Menu01_01 {
+            get {
+                return ResourceManager.GetString("Menu01_01", resourceCulture);
+            }
+        }
+        
+        internal static string Menu01_02 {
+            get {
+                return ResourceManager.GetString("Menu01_02", resourceCulture);
+            }
+        }
+        
+        internal static string Menu01_03 {
+            get {
+                return ResourceManager.GetString("Menu01_03", resourceCulture);
+            }
+        }
+        
+        internal static string Menu01_03_02 {
+            get {
+                return ResourceManager.GetString("Menu01_03_02", resourceCulture);
+            }
+        }
+        
+        internal static string Menu01_04 {
+            get {
+                return ResourceManager.GetString("Menu01_04", resourceCulture);
+            }
+        }
+        
+        internal static string Menu01_05 {
+            get {
+                return ResourceManager.GetString("Menu01_05", resourceCulture);
+            }
+        }
+        
+        internal static string Menu01_06 {
+            get {
+                return ResourceManager.GetString("Menu01_06", resourceCulture);
+            }
+        }
+        
+        internal static string Menu01_08 {
+            get {
+                return ResourceManager.GetString("Menu01_08", resourceCulture);
+            }
+        }
+        
+        internal static string Menu01_09 {
+            get {
+                return ResourceManager.GetString("Menu01_09", resourceCulture);
+            }
+        }
+        
+        internal static string Menu02 {
+            get {
+                return ResourceManager.GetString("Menu02", resourceCulture);
+            }
+        }
+        
+        internal static string Menu04 {
+            get {
+                return ResourceManager.GetString("Menu04", resourceCulture);
+            }
+        }
+        
+        internal static string Menu05 {
+            get {
+                return ResourceManager.GetString("Menu05", resourceCulture);
+            }
+        }
+        
+        internal static string Message00_14 {
+            get {
+                return ResourceManager.GetString("Message00_14", resourceCulture);
+            }
+        }
+        
+        internal static string Message00_15 {
+            get {
+                return ResourceManager.GetString("Message00_15", resourceCulture);
+            }
+        }
+        
+        internal static string Message00_26 {
+            get {
+                return ResourceManager.GetString("Message00_26", resourceCulture);
+            }
+        }
+        
+        internal static string Message00_27 {
+            get {
+                return ResourceManager.GetString("Message00_27", resourceCulture);
+            }
+        }
+        
+        internal static string Status02 {
+            get {
+                return ResourceManager.GetString("Status02", resourceCulture);
+            }
+        }
+        
+        internal static string Status03 {
+            get {
+                return ResourceManager.GetString("Status03", resourceCulture);
+            }
+        }
+        
+        internal static string Status05 {
+            get {
+                return ResourceManager.GetString("Status05", resourceCulture);
+            }
+        }
+        
+        internal static string Status12 {
+            get {
+                return ResourceManager.GetString("Status12", resourceCulture);
+            }
+        }
+        
+        internal static string Status15 {
+            get {
+                return ResourceManager.GetString("Status15", resourceCulture);
+            }
+        }
+        
+        internal static string Status40 {
+            get {
+                return ResourceManager.GetString("Status40", resourceCulture);
+            }
+        }
+        
+        internal static string Status41 {
+            get {
+                return ResourceManager.GetString("Status41", resourceCulture);
+            }
+        }
+        
+        internal static string Status49 {
+            get {
+                return ResourceManager.GetString("Status49", resourceCulture);
+            }
+        }
+        
+        internal static string Status54 {
+            get {
+                return ResourceManager.GetString("Status54", resourceCulture);
+            }
+        }
+        
+        internal static string Status55 {
+            get {
+                return ResourceManager.GetString("Status55", resourceCulture);
+            }
+        }
+        
+        internal static string Status56 {
+            get {
+                return ResourceManager.GetString("Status56", resourceCulture);
+            }
+        }
+        
+        internal static string Status57 {
+            get {
+                return ResourceManager.GetString("Status57", resourceCulture);
+            }
+        }
+        
+        internal static string Status60 {
+            get {
+                return ResourceManager.GetString("Status60", resourceCulture);
+            }
+        }
+        
+        internal static string Status61 {
+            get {
+                return ResourceManager.GetString("Status61", resourceCulture);
+            }
+        }
+        
+        internal static string Status62 {
+            get {
+                return ResourceManager.GetString("Status62", resourceCulture);
+            }
+        }
+        
+        internal static string Status63 {
+            get {
+                return ResourceManager.GetString("Status63", resourceCulture);
+            }
+        }
+        
+        internal static string Status64 {
+            get {
+                return ResourceManager.GetString("Status64", resourceCulture);
+            }
+        }
+        
+        internal static string Status67 {
+            get {
+                return ResourceManager.GetString("Status67", resourceCulture);
+            }
+        }
+        
+        internal static System.Drawing.Bitmap New_DallaLio {
+            get {
+                object obj = ResourceManager.GetObject("New_DallaLio", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
     }
 }
