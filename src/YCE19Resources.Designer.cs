@@ -536,5 +536,47 @@ namespace SOLSAVO {
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
+        
+        internal static byte[] DscGmSetupReset {
+            get {
+                object obj = ResourceManager.GetObject("DscGmSetupReset", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        internal static byte[] ChSetupReset {
+            get {
+                object obj = ResourceManager.GetObject("ChSetupReset", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        internal static byte[] WaypointGpsReset {
+            get {
+                object obj = ResourceManager.GetObject("WaypointGpsReset", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        internal static byte[] FMSetupReset {
+            get {
+                object obj = ResourceManager.GetObject("FMSetupReset", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        internal static byte[] ConfigurationReset {
+            get {
+                object obj = ResourceManager.GetObject("ConfigurationReset", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
+        
+        internal static byte[] FactoryReset {
+            get {
+                object obj = ResourceManager.GetObject("FactoryReset", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
     }
 }
