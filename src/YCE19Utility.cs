@@ -87,5 +87,56 @@ namespace SOLSAVO
         }
 
         #endregion
+
+        #region シリアル
+
+        /// <summary>
+        /// コマンドごとの応答の判定。NAKは失敗、待っている種類の応答は成功、それ以外は最終でない(null)。
+        /// 状態の応答は 0 = 準備完了で成功、1 = 処理中で待ち続け、それ以外は失敗。
+        /// </summary>
+        internal class SerialResultCheck
+        {
+            private SerialManager.ReplyCode _expected;
+            private int _dataLength;
+
+            /// <param name="expected">成功とする応答</param>
+            /// <param name="dataLength">応答のデータ長</param>
+            internal SerialResultCheck(SerialManager.ReplyCode expected, int dataLength)
+            {
+                _expected = expected;
+                _dataLength = dataLength;
+            }
+
+            internal bool? Check(SerialManager.ReceiveResult result)
+            {
+                if (result.Code == SerialManager.ReplyCode.NAK)
+                {
+                    return false;
+                }
+                if (result.Code != _expected || result.Data.Length != _dataLength)
+                {
+                    return null;
+                }
+                if (_expected == SerialManager.ReplyCode.Status && result.Data[0] != 0)
+                {
+                    return result.Data[0] == 1 ? (bool?)null : false;
+                }
+                return true;
+            }
+        }
+
+        /// <summary>
+        /// 応答を待つコマンドの判定表
+        /// </summary>
+        internal static Dictionary<SerialManager.SendCommand, SerialResultCheck> SerialResultTable = new Dictionary<SerialManager.SendCommand, SerialResultCheck>()
+        {
+            { SerialManager.SendCommand.Sync, new SerialResultCheck(SerialManager.ReplyCode.ACK, 0) },
+            { SerialManager.SendCommand.CheckStatus, new SerialResultCheck(SerialManager.ReplyCode.Status, 1) },
+            { SerialManager.SendCommand.ReadData, new SerialResultCheck(SerialManager.ReplyCode.Data, 2 + SerialManager.BlockSize) },
+            { SerialManager.SendCommand.WriteData, new SerialResultCheck(SerialManager.ReplyCode.ACK, 0) },
+            { SerialManager.SendCommand.EndCP, new SerialResultCheck(SerialManager.ReplyCode.ACK, 0) }
+        };
+
+        #endregion
     }
 }
