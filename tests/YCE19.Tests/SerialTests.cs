@@ -1,0 +1,159 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace SOLSAVO.Tests
+{
+    /// <summary>
+    /// The link through the radio stand-in (stubs/) over a real pty. The test host needs the ioctl
+    /// shim: LD_PRELOAD=stubs/ttyshim.so (see .ci/run).
+    /// </summary>
+    public class SerialTests : IDisposable
+    {
+        private readonly string _dir = Path.Combine(Path.GetTempPath(), "yce19-serial-" + Guid.NewGuid().ToString("N"));
+        private readonly object _savedPort = YCE19Utility.GetRegistoryData(YCE19Utility.RegistoryDataType.COMPort);
+        private Process _radio;
+
+        private static string Root
+        {
+            get
+            {
+                string dir = AppDomain.CurrentDomain.BaseDirectory;
+                while (!File.Exists(Path.Combine(dir, "stubs", "start-radio.sh")))
+                {
+                    dir = Path.GetDirectoryName(dir.TrimEnd('/'));
+                }
+                return dir;
+            }
+        }
+
+        private string Port => Path.Combine(_dir, "tty");
+        private string Image => Path.Combine(_dir, "radio.bin");
+
+        public SerialTests()
+        {
+            Directory.CreateDirectory(_dir);
+            YCE19Utility.SetRegistoryData(YCE19Utility.RegistoryDataType.COMPort, Port);
+            YCE19Utility.SetDataManager(new DataManager(YCE19Utility.StartupMode.YCE19));
+        }
+
+        public void Dispose()
+        {
+            if (_radio != null)
+            {
+                _radio.Kill();
+                _radio.WaitForExit();
+            }
+            YCE19Utility.SetRegistoryData(YCE19Utility.RegistoryDataType.COMPort, _savedPort ?? "");
+            Directory.Delete(_dir, true);
+        }
+
+        // Starts socat on Port, with the stand-in or, for a silent radio, a capture of what is sent.
+        private void startRadio(string silentCapture = null)
+        {
+            ProcessStartInfo info = silentCapture == null
+                ? new ProcessStartInfo("sh", Path.Combine(Root, "stubs", "start-radio.sh") + " " + Image + " " + Port)
+                : new ProcessStartInfo("socat", "pty,link=" + Port + ",raw,echo=0 SYSTEM:'cat >" + silentCapture + "'");
+            info.UseShellExecute = false;
+            info.RedirectStandardOutput = true;
+            _radio = Process.Start(info);
+            for (int i = 0; i < 50 && !File.Exists(Port); i++)
+            {
+                Thread.Sleep(100);
+            }
+        }
+
+        private static byte[] defaultImage()
+        {
+            return File.ReadAllBytes(Path.Combine(Root, "src", "Ini", "USA.bin"));
+        }
+
+        [Fact]
+        public void ReadGivesTheRadiosImageAndWriteStoresTheChangedOne()
+        {
+            byte[] radioImage = defaultImage();
+            File.WriteAllBytes(Image, radioImage);
+            startRadio();
+
+            FormReadFromRadio read = new FormReadFromRadio(YCE19Utility.ReadMode.Normal, YCE19Utility.GetDataManager());
+            Assert.True(read.Init(false));
+            Assert.Equal(DialogResult.OK, read.ShowDialog());
+            DataManager dm = read.GetDataManager();
+            Assert.True(dm.ReadRadio);
+            Assert.Equal(radioImage, dm.BinaryData);
+
+            YCE19Utility.SetDataManager(dm);
+            int contrast = (int)dm.GetData(DataManager.DataManagerID.Contrast);
+            dm.SetData(DataManager.DataManagerID.Contrast, contrast == 1 ? 2 : 1);
+            FormProgramToRadio write = new FormProgramToRadio(YCE19Utility.WriteMode.Normal);
+            Assert.True(write.Init(false, true));
+            Assert.Equal(DialogResult.OK, write.ShowDialog());
+            Assert.Equal(dm.BinaryData, File.ReadAllBytes(Image));
+            Assert.NotEqual(radioImage, File.ReadAllBytes(Image));
+        }
+
+        [Fact]
+        public void DamagedImageIsRefused()
+        {
+            byte[] radioImage = defaultImage();
+            // The footer model code no longer matches the header.
+            radioImage[YCE19Utility.MemoryMapSize - 1] ^= 0x5A;
+            File.WriteAllBytes(Image, radioImage);
+            startRadio();
+
+            FormReadFromRadio read = new FormReadFromRadio(YCE19Utility.ReadMode.Normal, YCE19Utility.GetDataManager());
+            Assert.True(read.Init(false));
+            string message = read.readImage();
+            Assert.StartsWith(YCE19Resources.Dialog02_13.Split('{')[0], message);
+            Assert.Null(read.GetDataManager());
+        }
+
+        [Fact]
+        public void NoAnswerEndsInTheTimeOutMessageAfterTheRetries()
+        {
+            string capture = Path.Combine(_dir, "sent.bin");
+            startRadio(capture);
+
+            FormReadFromRadio read = new FormReadFromRadio(YCE19Utility.ReadMode.Normal, YCE19Utility.GetDataManager());
+            Assert.True(read.Init(false));
+            Assert.Equal(string.Format(YCE19Resources.Dialog00_12, SerialManager.SendCommand.Sync), read.readImage());
+            // 50h, 30h and StartCP once, then Sync RetryCount times.
+            byte[] sync = SerialManager.Frame((byte)'Y', new byte[0]);
+            byte[] expected = new byte[] { 0x50, 0x30 }.Concat(SerialManager.Frame((byte)'C', new byte[0]))
+                .Concat(Enumerable.Repeat(sync, YCE19Utility.RetryCount).SelectMany(b => b)).ToArray();
+            Assert.Equal(expected, File.ReadAllBytes(capture));
+        }
+
+        [Fact]
+        public void NoPortIsReported()
+        {
+            YCE19Utility.SetRegistoryData(YCE19Utility.RegistoryDataType.COMPort, "");
+            Assert.False(new FormReadFromRadio(YCE19Utility.ReadMode.Normal, YCE19Utility.GetDataManager()).Init(false));
+            YCE19Utility.SetRegistoryData(YCE19Utility.RegistoryDataType.COMPort, Port);
+            Assert.False(new FormProgramToRadio(YCE19Utility.WriteMode.Normal).Init(false, true));
+        }
+
+        [Fact]
+        public void ReplyChecksTellFinalRepliesFromOthers()
+        {
+            Func<SerialManager.SendCommand, SerialManager.ReplyCode, byte[], bool?> check = (command, code, data) =>
+                YCE19Utility.SerialResultTable[command].Check(new SerialManager.ReceiveResult() { Code = code, Data = data });
+            byte[] none = new byte[0];
+            Assert.True(check(SerialManager.SendCommand.Sync, SerialManager.ReplyCode.ACK, none));
+            Assert.False(check(SerialManager.SendCommand.Sync, SerialManager.ReplyCode.NAK, none));
+            // A reply of another kind, or a block of the wrong length, is not final.
+            Assert.Null(check(SerialManager.SendCommand.Sync, SerialManager.ReplyCode.Status, new byte[] { 0 }));
+            Assert.Null(check(SerialManager.SendCommand.ReadData, SerialManager.ReplyCode.Data, new byte[2]));
+            Assert.True(check(SerialManager.SendCommand.ReadData, SerialManager.ReplyCode.Data, new byte[2 + SerialManager.BlockSize]));
+            // Status: ready is success, busy keeps waiting, anything else is an error.
+            Assert.True(check(SerialManager.SendCommand.CheckStatus, SerialManager.ReplyCode.Status, new byte[] { 0 }));
+            Assert.Null(check(SerialManager.SendCommand.CheckStatus, SerialManager.ReplyCode.Status, new byte[] { 1 }));
+            Assert.False(check(SerialManager.SendCommand.CheckStatus, SerialManager.ReplyCode.Status, new byte[] { 2 }));
+            Assert.False(YCE19Utility.SerialResultTable.ContainsKey(SerialManager.SendCommand.EraseLog));
+        }
+    }
+}
