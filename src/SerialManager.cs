@@ -39,7 +39,11 @@ namespace SOLSAVO
             /// <summary>PC通信モードの終了、無線機は書かれたデータで再起動する(ACK)</summary>
             EndCP,
             /// <summary>ロガーの消去(ロガーが $PMTK001,184,3 で応答する)</summary>
-            EraseLog
+            EraseLog,
+            /// <summary>ロガーの状態の問合せ(ロガーが $PMTKLOG と $PMTK001,183,3 で応答する)</summary>
+            LogStatus,
+            /// <summary>ロガーのデータの読出し(ロガーが $PMTKLOX の列と $PMTK001,622,3 で応答する)</summary>
+            LogDump
         }
 
         /// <summary>
@@ -170,6 +174,12 @@ namespace SOLSAVO
                     break;
                 case SendCommand.EraseLog:
                     buffer = Encoding.ASCII.GetBytes(Nmea("PMTK184,1"));
+                    break;
+                case SendCommand.LogStatus:
+                    buffer = Encoding.ASCII.GetBytes(Nmea("PMTK183"));
+                    break;
+                case SendCommand.LogDump:
+                    buffer = Encoding.ASCII.GetBytes(Nmea("PMTK622,1"));
                     break;
                 default:
                     // StartCP から EndCP までは枠のコード C Y Q K R W E
