@@ -1,5 +1,5 @@
 using System;
-using YCE19Utility;
+using static SOLSAVO.YCE19Utility;
 
 namespace SOLSAVO
 {

@@ -20,6 +20,20 @@ namespace SOLSAVO
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+
+            // 版の初期データ(USA)を読み込んでから画面を作る
+            DataManager dataManager = new DataManager(startupMode);
+            using (System.IO.Stream stream = YCE19Utility.GetIniFileStream("USA", 0))
+            {
+                byte[] image = new byte[YCE19Utility.MemoryMapSize];
+                stream.Read(image, 0, image.Length);
+                dataManager.SetMemory(0, image);
+            }
+            uint address;
+            dataManager.CheckMemory(out address); // 機種コード(CurrentModel)を決める
+            dataManager.CurrentDestination = "USA";
+            YCE19Utility.SetDataManager(dataManager);
+
             Application.Run(new MainFrame());
         }
     }

@@ -510,5 +510,39 @@ namespace SOLSAVO
         }
 
         #endregion
+
+        #region データ管理・初期データ
+
+        // 編集中のデータ
+        private static DataManager _DataManager;
+
+        /// <summary>
+        /// 編集中のデータを取得する
+        /// </summary>
+        internal static DataManager GetDataManager()
+        {
+            return _DataManager;
+        }
+
+        /// <summary>
+        /// 編集中のデータを差し替える
+        /// </summary>
+        internal static void SetDataManager(DataManager dataManager)
+        {
+            _DataManager = dataManager;
+        }
+
+        /// <summary>
+        /// 仕向けの初期データ(埋込みリソース Ini/仕向け名.bin)を開く。無い時はnull。
+        /// 初期データは仕向け毎に1つで、ModelListの全機種に共通。
+        /// </summary>
+        /// <param name="destination">仕向け名("USA", "EU")</param>
+        /// <param name="model">機種コード</param>
+        internal static System.IO.Stream GetIniFileStream(string destination, int model)
+        {
+            return typeof(YCE19Utility).Assembly.GetManifestResourceStream("YCE19.Ini." + destination + ".bin");
+        }
+
+        #endregion
     }
 }
