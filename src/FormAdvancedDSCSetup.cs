@@ -5,6 +5,72 @@ namespace SOLSAVO
 {
     public partial class FormAdvancedDSCSetup : Form, IFormBase
     {
+        /// <summary>
+        /// True while Refresh loads the page; the handlers then write nothing back.
+        /// </summary>
+        private bool _Initializing = false;
+
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        public FormAdvancedDSCSetup()
+        {
+            InitializeComponent();
+
+            // Each list holds its enum's member names; Refresh selects by name and the handlers
+            // parse the name back.
+            comboBoxAdvancedSetupIndividualReplyMenu.Items.AddRange(Enum.GetNames(typeof(YCE19Utility.IndividualReplyMenu)));
+            comboBoxAdvancedSetupIndividualACKMenu.Items.AddRange(Enum.GetNames(typeof(YCE19Utility.IndividualACKMenu)));
+            comboBoxAdvancedSetupAllShipsCallDistressEnable.Items.AddRange(Enum.GetNames(typeof(YCE19Utility.ALLShipsCallDistressEnable)));
+            comboBoxAdvancedSetupAllShipsCallDistressPower.Items.AddRange(Enum.GetNames(typeof(YCE19Utility.ALLShipsCallDistressPower)));
+            comboBoxAdvancedSetupAllShipsCallUrgencyEnable.Items.AddRange(Enum.GetNames(typeof(YCE19Utility.ALLShipsCallUrgencyEnable)));
+            comboBoxAdvancedSetupAllShipsCallUrgencyPower.Items.AddRange(Enum.GetNames(typeof(YCE19Utility.ALLShipsCallUrgencyPower)));
+            comboBoxAdvancedSetupAllShipsCallSafetyEnable.Items.AddRange(Enum.GetNames(typeof(YCE19Utility.ALLShipsCallSafetyEnable)));
+            comboBoxAdvancedSetupAllShipsCallSafetyPower.Items.AddRange(Enum.GetNames(typeof(YCE19Utility.ALLShipsCallSafetyPower)));
+            comboBoxAdvancedSetupAllShipsCallRoutineEnable.Items.AddRange(Enum.GetNames(typeof(YCE19Utility.ALLShipsCallRoutineEnable)));
+            comboBoxAdvancedSetupAllShipsCallRoutinePower.Items.AddRange(Enum.GetNames(typeof(YCE19Utility.ALLShipsCallRoutinePower)));
+            comboBoxAdvancedSetupIndividualCallDistressEnable.Items.AddRange(Enum.GetNames(typeof(YCE19Utility.IndividualCallDistressEnable)));
+            comboBoxAdvancedSetupIndividualCallDistressPower.Items.AddRange(Enum.GetNames(typeof(YCE19Utility.IndividualCallDistressPower)));
+            comboBoxAdvancedSetupIndividualCallUrgencyEnable.Items.AddRange(Enum.GetNames(typeof(YCE19Utility.IndividualCallUrgencyEnable)));
+            comboBoxAdvancedSetupIndividualCallUrgencyPower.Items.AddRange(Enum.GetNames(typeof(YCE19Utility.IndividualCallUrgencyPower)));
+            comboBoxAdvancedSetupIndividualCallSafetyEnable.Items.AddRange(Enum.GetNames(typeof(YCE19Utility.IndividualCallSafetyEnable)));
+            comboBoxAdvancedSetupIndividualCallSafetyPower.Items.AddRange(Enum.GetNames(typeof(YCE19Utility.IndividualCallSafetyPower)));
+            comboBoxAdvancedSetupIndividualCallRoutineEnable.Items.AddRange(Enum.GetNames(typeof(YCE19Utility.IndividualCallRoutineEnable)));
+            comboBoxAdvancedSetupIndividualCallRoutinePower.Items.AddRange(Enum.GetNames(typeof(YCE19Utility.IndividualCallRoutinePower)));
+            comboBoxAdvancedSetupGroupCallDistressEnable.Items.AddRange(Enum.GetNames(typeof(YCE19Utility.GroupCallDistressEnable)));
+            comboBoxAdvancedSetupGroupCallDistressPower.Items.AddRange(Enum.GetNames(typeof(YCE19Utility.GroupCallDistressPower)));
+            comboBoxAdvancedSetupGroupCallUrgencyEnable.Items.AddRange(Enum.GetNames(typeof(YCE19Utility.GroupCallUrgencyEnable)));
+            comboBoxAdvancedSetupGroupCallUrgencyPower.Items.AddRange(Enum.GetNames(typeof(YCE19Utility.GroupCallUrgencyPower)));
+            comboBoxAdvancedSetupGroupCallSafetyEnable.Items.AddRange(Enum.GetNames(typeof(YCE19Utility.GroupCallSafetyEnable)));
+            comboBoxAdvancedSetupGroupCallSafetyPower.Items.AddRange(Enum.GetNames(typeof(YCE19Utility.GroupCallSafetyPower)));
+            comboBoxAdvancedSetupGroupCallRoutineEnable.Items.AddRange(Enum.GetNames(typeof(YCE19Utility.GroupCallRoutineEnable)));
+            comboBoxAdvancedSetupGroupCallRoutinePower.Items.AddRange(Enum.GetNames(typeof(YCE19Utility.GroupCallRoutinePower)));
+            comboBoxAdvancedSetupPositionRequestCallDistressEnable.Items.AddRange(Enum.GetNames(typeof(YCE19Utility.PositionRequestCallDistressEnable)));
+            comboBoxAdvancedSetupPositionRequestCallDistressPower.Items.AddRange(Enum.GetNames(typeof(YCE19Utility.PositionRequestCallDistressPower)));
+            comboBoxAdvancedSetupPositionRequestCallUrgencyEnable.Items.AddRange(Enum.GetNames(typeof(YCE19Utility.PositionRequestCallUrgencyEnable)));
+            comboBoxAdvancedSetupPositionRequestCallUrgencyPower.Items.AddRange(Enum.GetNames(typeof(YCE19Utility.PositionRequestCallUrgencyPower)));
+            comboBoxAdvancedSetupPositionRequestCallSafetyEnable.Items.AddRange(Enum.GetNames(typeof(YCE19Utility.PositionRequestCallSafetyEnable)));
+            comboBoxAdvancedSetupPositionRequestCallSafetyPower.Items.AddRange(Enum.GetNames(typeof(YCE19Utility.PositionRequestCallSafetyPower)));
+            comboBoxAdvancedSetupPositionRequestCallRoutineEnable.Items.AddRange(Enum.GetNames(typeof(YCE19Utility.PositionRequestCallRoutineEnable)));
+            comboBoxAdvancedSetupPositionRequestCallRoutinePower.Items.AddRange(Enum.GetNames(typeof(YCE19Utility.PositionRequestCallRoutinePower)));
+            comboBoxAdvancedSetupPositionReportCallDistressEnable.Items.AddRange(Enum.GetNames(typeof(YCE19Utility.PositionReportCallDistressEnable)));
+            comboBoxAdvancedSetupPositionReportCallDistressPower.Items.AddRange(Enum.GetNames(typeof(YCE19Utility.PositionReportCallDistressPower)));
+            comboBoxAdvancedSetupPositionReportCallUrgencyEnable.Items.AddRange(Enum.GetNames(typeof(YCE19Utility.PositionReportCallUrgencyEnable)));
+            comboBoxAdvancedSetupPositionReportCallUrgencyPower.Items.AddRange(Enum.GetNames(typeof(YCE19Utility.PositionReportCallUrgencyPower)));
+            comboBoxAdvancedSetupPositionReportCallSafetyEnable.Items.AddRange(Enum.GetNames(typeof(YCE19Utility.PositionReportCallSafetyEnable)));
+            comboBoxAdvancedSetupPositionReportCallSafetyPower.Items.AddRange(Enum.GetNames(typeof(YCE19Utility.PositionReportCallSafetyPower)));
+            comboBoxAdvancedSetupPositionReportCallRoutineEnable.Items.AddRange(Enum.GetNames(typeof(YCE19Utility.PositionReportCallRoutineEnable)));
+            comboBoxAdvancedSetupPositionReportCallRoutinePower.Items.AddRange(Enum.GetNames(typeof(YCE19Utility.PositionReportCallRoutinePower)));
+            comboBoxAdvancedSetupTestCallDistressEnable.Items.AddRange(Enum.GetNames(typeof(YCE19Utility.TestCallDistressEnable)));
+            comboBoxAdvancedSetupTestCallDistressPower.Items.AddRange(Enum.GetNames(typeof(YCE19Utility.TestCallDistressPower)));
+            comboBoxAdvancedSetupTestCallUrgencyEnable.Items.AddRange(Enum.GetNames(typeof(YCE19Utility.TestCallUrgencyEnable)));
+            comboBoxAdvancedSetupTestCallUrgencyPower.Items.AddRange(Enum.GetNames(typeof(YCE19Utility.TestCallUrgencyPower)));
+            comboBoxAdvancedSetupTestCallSafetyEnable.Items.AddRange(Enum.GetNames(typeof(YCE19Utility.TestCallSafetyEnable)));
+            comboBoxAdvancedSetupTestCallSafetyPower.Items.AddRange(Enum.GetNames(typeof(YCE19Utility.TestCallSafetyPower)));
+            comboBoxAdvancedSetupTestCallRoutineEnable.Items.AddRange(Enum.GetNames(typeof(YCE19Utility.TestCallRoutineEnable)));
+            comboBoxAdvancedSetupTestCallRoutinePower.Items.AddRange(Enum.GetNames(typeof(YCE19Utility.TestCallRoutinePower)));
+        }
+
         public override void Refresh()
         {
             // Setting SelectedItem below raises SelectedIndexChanged, and each handler returns
@@ -386,6 +452,190 @@ namespace SOLSAVO
             bool value = Convert.ToBoolean(Enum.Parse(typeof(YCE19Utility.ALLShipsCallUrgencyEnable), selectedText));
             dataManager.SetData(DataManager.DataManagerID.ALLShipCallUrgencyEnable, value);
         }
+
+        /// <summary>
+        /// Unregisters the user MMSI: the number is erased and the unregistration count is raised
+        /// to the registration count, so Refresh then disables the button.
+        /// </summary>
+        private void buttonAdvancedSetupDSCSetupDataClearMMSI_Click(object sender, EventArgs e)
+        {
+            DataManager dataManager = YCE19Utility.GetDataManager();
+            int registerCount = (int)dataManager.GetData(DataManager.DataManagerID.UserMMSIRegistrationCount);
+            dataManager.SetData(DataManager.DataManagerID.UserMMSI, string.Empty);
+            dataManager.SetData(DataManager.DataManagerID.UserMMSIUnregistrationCount, registerCount);
+            Refresh();
+        }
+
+        #region Receive filter check boxes
+        // Each box writes its Recv...Enable bit back as soon as it changes.
+        private void checkBoxDSCSetupALLShipsCallDistress_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_Initializing == true) return;
+            YCE19Utility.GetDataManager().SetData(DataManager.DataManagerID.RecvALLShipsCallDistressEnable, checkBoxDSCSetupALLShipsCallDistress.Checked);
+        }
+
+        private void checkBoxDSCSetupALLShipsCallUrgency_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_Initializing == true) return;
+            YCE19Utility.GetDataManager().SetData(DataManager.DataManagerID.RecvALLShipsCallUrgencyEnable, checkBoxDSCSetupALLShipsCallUrgency.Checked);
+        }
+
+        private void checkBoxDSCSetupALLShipsCallSafety_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_Initializing == true) return;
+            YCE19Utility.GetDataManager().SetData(DataManager.DataManagerID.RecvALLShipsCallSafetyEnable, checkBoxDSCSetupALLShipsCallSafety.Checked);
+        }
+
+        private void checkBoxDSCSetupALLShipsCallRoutine_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_Initializing == true) return;
+            YCE19Utility.GetDataManager().SetData(DataManager.DataManagerID.RecvALLShipsCallRoutineEnable, checkBoxDSCSetupALLShipsCallRoutine.Checked);
+        }
+
+        private void checkBoxDSCSetupIndividualCallDistress_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_Initializing == true) return;
+            YCE19Utility.GetDataManager().SetData(DataManager.DataManagerID.RecvIndividualCallDistressEnable, checkBoxDSCSetupIndividualCallDistress.Checked);
+        }
+
+        private void checkBoxDSCSetupIndividualCallUrgency_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_Initializing == true) return;
+            YCE19Utility.GetDataManager().SetData(DataManager.DataManagerID.RecvIndividualCallUrgencyEnable, checkBoxDSCSetupIndividualCallUrgency.Checked);
+        }
+
+        private void checkBoxDSCSetupIndividualCallSafety_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_Initializing == true) return;
+            YCE19Utility.GetDataManager().SetData(DataManager.DataManagerID.RecvIndividualCallSafetyEnable, checkBoxDSCSetupIndividualCallSafety.Checked);
+        }
+
+        private void checkBoxDSCSetupIndividualCallRoutine_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_Initializing == true) return;
+            YCE19Utility.GetDataManager().SetData(DataManager.DataManagerID.RecvIndividualCallRoutineEnable, checkBoxDSCSetupIndividualCallRoutine.Checked);
+        }
+
+        private void checkBoxDSCSetupGroupCallDistress_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_Initializing == true) return;
+            YCE19Utility.GetDataManager().SetData(DataManager.DataManagerID.RecvGroupCallDistressEnable, checkBoxDSCSetupGroupCallDistress.Checked);
+        }
+
+        private void checkBoxDSCSetupGroupCallUrgency_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_Initializing == true) return;
+            YCE19Utility.GetDataManager().SetData(DataManager.DataManagerID.RecvGroupCallUrgencyEnable, checkBoxDSCSetupGroupCallUrgency.Checked);
+        }
+
+        private void checkBoxDSCSetupGroupCallSafety_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_Initializing == true) return;
+            YCE19Utility.GetDataManager().SetData(DataManager.DataManagerID.RecvGroupCallSafetyEnable, checkBoxDSCSetupGroupCallSafety.Checked);
+        }
+
+        private void checkBoxDSCSetupGroupCallRoutine_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_Initializing == true) return;
+            YCE19Utility.GetDataManager().SetData(DataManager.DataManagerID.RecvGroupCallRoutineEnable, checkBoxDSCSetupGroupCallRoutine.Checked);
+        }
+
+        private void checkBoxDSCSetupPosRequestCallDistress_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_Initializing == true) return;
+            YCE19Utility.GetDataManager().SetData(DataManager.DataManagerID.RecvPositionRequestCallDistressEnable, checkBoxDSCSetupPosRequestCallDistress.Checked);
+        }
+
+        private void checkBoxDSCSetupPosRequestCallUrgency_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_Initializing == true) return;
+            YCE19Utility.GetDataManager().SetData(DataManager.DataManagerID.RecvPositionRequestCallUrgencyEnable, checkBoxDSCSetupPosRequestCallUrgency.Checked);
+        }
+
+        private void checkBoxDSCSetupPosRequestCallSafety_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_Initializing == true) return;
+            YCE19Utility.GetDataManager().SetData(DataManager.DataManagerID.RecvPositionRequestCallSafetyEnable, checkBoxDSCSetupPosRequestCallSafety.Checked);
+        }
+
+        private void checkBoxDSCSetupPosRequestCallRoutine_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_Initializing == true) return;
+            YCE19Utility.GetDataManager().SetData(DataManager.DataManagerID.RecvPositionRequestCallRoutineEnable, checkBoxDSCSetupPosRequestCallRoutine.Checked);
+        }
+
+        private void checkBoxDSCSetupPosReportCallDistress_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_Initializing == true) return;
+            YCE19Utility.GetDataManager().SetData(DataManager.DataManagerID.RecvPositionReportCallDistressEnable, checkBoxDSCSetupPosReportCallDistress.Checked);
+        }
+
+        private void checkBoxDSCSetupPosReportCallUrgency_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_Initializing == true) return;
+            YCE19Utility.GetDataManager().SetData(DataManager.DataManagerID.RecvPositionReportCallUrgencyEnable, checkBoxDSCSetupPosReportCallUrgency.Checked);
+        }
+
+        private void checkBoxDSCSetupPosReportCallSafety_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_Initializing == true) return;
+            YCE19Utility.GetDataManager().SetData(DataManager.DataManagerID.RecvPositionReportCallSafetyEnable, checkBoxDSCSetupPosReportCallSafety.Checked);
+        }
+
+        private void checkBoxDSCSetupPosReportCallRoutine_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_Initializing == true) return;
+            YCE19Utility.GetDataManager().SetData(DataManager.DataManagerID.RecvPositionReportCallRoutineEnable, checkBoxDSCSetupPosReportCallRoutine.Checked);
+        }
+
+        private void checkBoxDSCSetupPollingCallDistress_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_Initializing == true) return;
+            YCE19Utility.GetDataManager().SetData(DataManager.DataManagerID.RecvPollingCallDistressEnable, checkBoxDSCSetupPollingCallDistress.Checked);
+        }
+
+        private void checkBoxDSCSetupPollingCallUrgency_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_Initializing == true) return;
+            YCE19Utility.GetDataManager().SetData(DataManager.DataManagerID.RecvPollingCallUrgencyEnable, checkBoxDSCSetupPollingCallUrgency.Checked);
+        }
+
+        private void checkBoxDSCSetupPollingCallSafety_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_Initializing == true) return;
+            YCE19Utility.GetDataManager().SetData(DataManager.DataManagerID.RecvPollingCallSafetyEnable, checkBoxDSCSetupPollingCallSafety.Checked);
+        }
+
+        private void checkBoxDSCSetupPollingCallRoutine_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_Initializing == true) return;
+            YCE19Utility.GetDataManager().SetData(DataManager.DataManagerID.RecvPollingCallRoutineEnable, checkBoxDSCSetupPollingCallRoutine.Checked);
+        }
+
+        private void checkBoxDSCSetupTestCallDistress_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_Initializing == true) return;
+            YCE19Utility.GetDataManager().SetData(DataManager.DataManagerID.RecvTestCallDistressEnable, checkBoxDSCSetupTestCallDistress.Checked);
+        }
+
+        private void checkBoxDSCSetupTestCallUrgency_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_Initializing == true) return;
+            YCE19Utility.GetDataManager().SetData(DataManager.DataManagerID.RecvTestCallUrgencyEnable, checkBoxDSCSetupTestCallUrgency.Checked);
+        }
+
+        private void checkBoxDSCSetupTestCallSafety_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_Initializing == true) return;
+            YCE19Utility.GetDataManager().SetData(DataManager.DataManagerID.RecvTestCallSafetyEnable, checkBoxDSCSetupTestCallSafety.Checked);
+        }
+
+        private void checkBoxDSCSetupTestCallRoutine_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_Initializing == true) return;
+            YCE19Utility.GetDataManager().SetData(DataManager.DataManagerID.RecvTestCallRoutineEnable, checkBoxDSCSetupTestCallRoutine.Checked);
+        }
+        #endregion
     }
 
 }
