@@ -8,12 +8,7 @@ namespace SOLSAVO
     internal class CHGroupNameTextBox : TextBox
     {
         /// <summary>
-        /// 英字以外で名称に使える文字
-        /// </summary>
-        private const string ValidSymbols = " 0123456789!\"#$%&'()*+,-./:;<=>?@[\\]^_";
-
-        /// <summary>
-        /// コンストラクタ(英字は大文字で入力される)
+        /// コンストラクタ
         /// </summary>
         internal CHGroupNameTextBox()
         {
@@ -21,12 +16,11 @@ namespace SOLSAVO
         }
 
         /// <summary>
-        /// 名称に使えない文字を入力させない
+        /// 名称に使えない文字(メモリの名前が保持するASCIIの表示可能文字以外)を入力させない
         /// </summary>
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
-            char c = char.ToUpperInvariant(e.KeyChar);
-            if (!char.IsControl(c) && !(c >= 'A' && c <= 'Z') && ValidSymbols.IndexOf(c) < 0)
+            if (!char.IsControl(e.KeyChar) && (e.KeyChar < ' ' || e.KeyChar > '~'))
             {
                 e.Handled = true;
             }
