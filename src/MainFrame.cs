@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Windows.Forms;
 
 namespace SOLSAVO
@@ -18,6 +19,14 @@ namespace SOLSAVO
         // 表示中の設定画面
         private Form _CurrentPage;
 
+        // 開いている(保存した)ファイルのパス
+        private string _FilePath;
+
+        // チャンネルのノード
+        private TreeNode _NodeChannel = new TreeNode("Channel");
+        private TreeNode[] _NodeCHGroup = { new TreeNode(), new TreeNode(), new TreeNode() };
+        private TreeNode _NodeEXPCHGroup = new TreeNode();
+
         #endregion
 
         #region コンストラクタ
@@ -30,16 +39,27 @@ namespace SOLSAVO
             InitializeComponent();
             YCE19Utility.MainFrame = this;
 
-            addPage(new FormSetupMenu());
+
+            TreeNode root = addPage(null, new FormSetupMenu(), "Setup Menu");
+            TreeNode advanced = addPage(root, new FormAdvancedSetup(), "Advanced Setup");
+            addPage(advanced, new FormAdvancedDSCSetup(), "Advanced DSC Setup");
+            addPage(root, new FormGPSSetup(), "GPS Setup");
+            root.Nodes.Add(_NodeChannel);
+
+            TreeDisplayChanged();
+            SetEXPChannelsSubNode();
+            UpdateEXPCHCloneNode();
+            root.Expand();
             UpdateDisplay(typeof(FormSetupMenu).Name);
+            FilePathReset();
         }
 
         #endregion
 
         #region 画面切替え
 
-        // 設定画面をパネルの子フォームとして登録する(ParentFormがこの画面になる)
-        private void addPage(Form page)
+        // 設定画面をパネルの子フォームとして登録し(ParentFormがこの画面になる)、ツリーにノードを追加する
+        private TreeNode addPage(TreeNode parent, Form page, string nodeText)
         {
             page.TopLevel = false;
             page.FormBorderStyle = FormBorderStyle.None;
@@ -47,6 +67,21 @@ namespace SOLSAVO
             page.Visible = false;
             panelPage.Controls.Add(page);
             _Pages[page.GetType().Name] = page;
+            if (nodeText == null)
+            {
+                return null;
+            }
+            TreeNode node = new TreeNode(nodeText);
+            node.Tag = page.GetType().Name;
+            if (parent == null)
+            {
+                treeViewMenu.Nodes.Add(node);
+            }
+            else
+            {
+                parent.Nodes.Add(node);
+            }
+            return node;
         }
 
         /// <summary>
@@ -73,9 +108,18 @@ namespace SOLSAVO
                 _CurrentPage.Visible = false;
             }
             _CurrentPage = page;
-            page.Refresh();
             page.Visible = true;
+            page.Refresh();
             page.BringToFront();
+        }
+
+        /// <summary>
+        /// 一覧の編集画面をキャンセルで閉じる(入力の確認はしない)
+        /// </summary>
+        /// <param name="formTypeName">戻り先の一覧画面の型名</param>
+        internal void UpdateDisplayForDirEditCancel(string formTypeName)
+        {
+            UpdateDisplay(formTypeName);
         }
 
         /// <summary>
@@ -93,13 +137,23 @@ namespace SOLSAVO
         // 表示中の画面の入力を確認し、問題があれば切り替えない
         private void treeViewMenu_BeforeSelect(object sender, TreeViewCancelEventArgs e)
         {
+            if (!checkCurrentPage())
+            {
+                e.Cancel = true;
+            }
+        }
+
+        // 表示中の画面の入力確認(問題があればメッセージを表示してfalse)
+        private bool checkCurrentPage()
+        {
             IFormBase formBase = _CurrentPage as IFormBase;
             string errMessage;
             if (formBase != null && !formBase.CheckData(out errMessage))
             {
-                MessageBox.Show(errMessage, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                e.Cancel = true;
+                MessageBox.Show(errMessage, YCE19Utility.CaptionStart, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return false;
             }
+            return true;
         }
 
         private void treeViewMenu_AfterSelect(object sender, TreeViewEventArgs e)
@@ -110,6 +164,168 @@ namespace SOLSAVO
                 UpdateDisplay(formTypeName);
                 ActiveDispForm();
             }
+        }
+
+        #endregion
+
+        #region ツリー
+
+        /// <summary>
+        /// 使用可能なチャンネルグループだけを、そのグループ名でツリーに表示する
+        /// </summary>
+        internal void TreeDisplayChanged()
+        {
+            DataManager dm = YCE19Utility.GetDataManager();
+            DataManager.DataManagerID[] usable = { DataManager.DataManagerID.UsableCHGroup1, DataManager.DataManagerID.UsableCHGroup2, DataManager.DataManagerID.UsableCHGroup3 };
+            DataManager.DataManagerID[] names = { DataManager.DataManagerID.CHG1GroupName, DataManager.DataManagerID.CHG2GroupName, DataManager.DataManagerID.CHG3GroupName };
+            _NodeChannel.Nodes.Clear();
+            for (int i = 0; i < _NodeCHGroup.Length; i++)
+            {
+                _NodeCHGroup[i].Text = (string)dm.GetData(names[i]);
+                if ((int)dm.GetData(usable[i]) == (int)YCE19Utility.UsableCHGroup.ENABLE)
+                {
+                    _NodeChannel.Nodes.Add(_NodeCHGroup[i]);
+                }
+            }
+            _NodeChannel.Nodes.Add(_NodeEXPCHGroup);
+        }
+
+        /// <summary>
+        /// 拡張チャンネルグループのノードに、有効な拡張チャンネルを作り直す
+        /// </summary>
+        internal void SetEXPChannelsSubNode()
+        {
+            _NodeEXPCHGroup.Nodes.Clear();
+            List<EXPChannelData> channels = (List<EXPChannelData>)YCE19Utility.GetDataManager().GetData(DataManager.DataManagerID.ListEXPChannels);
+            foreach (EXPChannelData channel in channels)
+            {
+                if (channel.Enable)
+                {
+                    _NodeEXPCHGroup.Nodes.Add(channel.CH);
+                }
+            }
+        }
+
+        /// <summary>
+        /// 拡張チャンネルグループのノードをグループ名で表示する
+        /// </summary>
+        internal void UpdateEXPCHCloneNode()
+        {
+            _NodeEXPCHGroup.Text = (string)YCE19Utility.GetDataManager().GetData(DataManager.DataManagerID.EXPCHGroupName);
+        }
+
+        // 新しいデータを全ての表示に反映する
+        private void updateAll()
+        {
+            TreeDisplayChanged();
+            SetEXPChannelsSubNode();
+            UpdateEXPCHCloneNode();
+            UpdateDisplay(_CurrentPage.GetType().Name);
+        }
+
+        #endregion
+
+        #region ファイル
+
+        /// <summary>
+        /// ファイルパスを忘れる(データがファイルと一致しなくなった時)
+        /// </summary>
+        internal void FilePathReset()
+        {
+            _FilePath = null;
+            Text = YCE19Utility.CaptionStart;
+        }
+
+        // ファイルパスを覚えてタイトルに表示する
+        private void setFilePath(string path)
+        {
+            _FilePath = path;
+            Text = YCE19Utility.CaptionStart + " - " + Path.GetFileName(path);
+        }
+
+        /// <summary>
+        /// ファイルを開く(内容が正しくなければ表示中のデータを残す)
+        /// </summary>
+        /// <returns>開いたらtrue</returns>
+        internal bool OpenFile(string path)
+        {
+            byte[] data = File.ReadAllBytes(path);
+            DataManager dm = new DataManager(YCE19Utility.GetDataManager().StartupMode);
+            uint address = (uint)Math.Min(data.Length, YCE19Utility.MemoryMapSize);
+            bool valid = data.Length == YCE19Utility.MemoryMapSize;
+            if (valid)
+            {
+                dm.SetMemory(0, data);
+                valid = dm.CheckMemory(out address);
+            }
+            if (!valid)
+            {
+                MessageBox.Show(string.Format(YCE19Resources.Dialog02_13, address), YCE19Utility.CaptionStart, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                return false;
+            }
+            int region = (int)dm.GetData(DataManager.DataManagerID.Region);
+            dm.CurrentDestination = Enum.IsDefined(typeof(YCE19Utility.Region), region)
+                ? Enum.GetName(typeof(YCE19Utility.Region), region) : YCE19Utility.GetDataManager().CurrentDestination;
+            YCE19Utility.SetDataManager(dm);
+            updateAll();
+            setFilePath(path);
+            return true;
+        }
+
+        /// <summary>
+        /// ファイルに保存する
+        /// </summary>
+        internal void SaveFile(string path)
+        {
+            File.WriteAllBytes(path, YCE19Utility.GetDataManager().BinaryData);
+            setFilePath(path);
+        }
+
+        private void toolStripMenuItemOpen_Click(object sender, EventArgs e)
+        {
+            using (OpenFileDialog dialog = new OpenFileDialog())
+            {
+                dialog.Filter = "YCE19 data (*.dat)|*.dat|All files (*.*)|*.*";
+                if (checkCurrentPage() && dialog.ShowDialog(this) == DialogResult.OK)
+                {
+                    OpenFile(dialog.FileName);
+                }
+            }
+        }
+
+        private void toolStripMenuItemSave_Click(object sender, EventArgs e)
+        {
+            if (_FilePath == null)
+            {
+                toolStripMenuItemSaveAs_Click(sender, e);
+                return;
+            }
+            SaveFile(_FilePath);
+        }
+
+        private void toolStripMenuItemSaveAs_Click(object sender, EventArgs e)
+        {
+            using (SaveFileDialog dialog = new SaveFileDialog())
+            {
+                dialog.Filter = "YCE19 data (*.dat)|*.dat|All files (*.*)|*.*";
+                if (dialog.ShowDialog(this) == DialogResult.OK)
+                {
+                    SaveFile(dialog.FileName);
+                }
+            }
+        }
+
+        private void toolStripMenuItemPrintOption_Click(object sender, EventArgs e)
+        {
+            using (FormPrintOption form = new FormPrintOption())
+            {
+                form.ShowDialog(this);
+            }
+        }
+
+        private void toolStripMenuItemExit_Click(object sender, EventArgs e)
+        {
+            Close();
         }
 
         #endregion

@@ -20,8 +20,14 @@ namespace SOLSAVO
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(CreateMainFrame());
+        }
 
-            // 版の初期データ(USA)を読み込んでから画面を作る
+        /// <summary>
+        /// 版の初期データ(USA)を読み込んでから、メイン画面を作る
+        /// </summary>
+        internal MainFrame CreateMainFrame()
+        {
             DataManager dataManager = new DataManager(startupMode);
             using (System.IO.Stream stream = YCE19Utility.GetIniFileStream("USA", 0))
             {
@@ -33,8 +39,7 @@ namespace SOLSAVO
             dataManager.CheckMemory(out address); // 機種コード(CurrentModel)を決める
             dataManager.CurrentDestination = "USA";
             YCE19Utility.SetDataManager(dataManager);
-
-            Application.Run(new MainFrame());
+            return new MainFrame();
         }
     }
 }
