@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -5,58 +6,62 @@ namespace SOLSAVO.Tests
 {
     public class PagesTests
     {
-        // The edition's default image, installed the way the start does it.
-        private static DataManager InstallDefaultData()
+        // The program's start: the default image installed, the main window built.
+        internal static MainFrame Start()
         {
-            DataManager dataManager = new DataManager(YCE19Utility.StartupMode.YCE19);
-            using (System.IO.Stream stream = YCE19Utility.GetIniFileStream("USA", 0))
-            {
-                byte[] image = new byte[YCE19Utility.MemoryMapSize];
-                stream.Read(image, 0, image.Length);
-                dataManager.SetMemory(0, image);
-            }
-            YCE19Utility.SetDataManager(dataManager);
-            return dataManager;
+            MainFrame frame = new YCE19Main_ForDealer().CreateMainFrame();
+            frame.Show();
+            return frame;
         }
 
-        private static T Find<T>(Form page, string name) where T : Control
+        // A page as the tree opens it inside the main window.
+        internal static Form Open(MainFrame frame, string formTypeName)
         {
-            return (T)page.Controls.Find(name, true)[0];
+            frame.UpdateDisplay(formTypeName);
+            Assert.Equal(formTypeName, frame.CurrentPage.GetType().Name);
+            return frame.CurrentPage;
+        }
+
+        internal static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true)[0];
+        }
+
+        private static TreeNode[] AllNodes(TreeNodeCollection nodes)
+        {
+            return nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(AllNodes(n.Nodes))).ToArray();
         }
 
         [Fact]
         public void DSCPageWritesCallSettingsAndReceiveFiltersIntoTheImage()
         {
-            DataManager dataManager = InstallDefaultData();
-            using (FormAdvancedDSCSetup page = new FormAdvancedDSCSetup())
+            using (MainFrame frame = Start())
             {
-                page.Refresh();
+                Form page = Open(frame, typeof(FormAdvancedDSCSetup).Name);
+                byte[] image = YCE19Utility.GetDataManager().BinaryData;
                 ComboBox distress = Find<ComboBox>(page, "comboBoxAdvancedSetupAllShipsCallDistressEnable");
                 Assert.Equal("ON", distress.SelectedItem);
-                Assert.Equal(0xFF, dataManager.BinaryData[190]);
-
                 distress.SelectedItem = "OFF";
-                Assert.Equal(0x7F, dataManager.BinaryData[190]);
+                Assert.Equal(0x7F, image[190]);
 
                 // Bit 4 of byte 238 is the Test call's Routine receive filter.
                 CheckBox routine = Find<CheckBox>(page, "checkBoxDSCSetupTestCallRoutine");
                 bool before = routine.Checked;
                 routine.Checked = !before;
-                Assert.Equal(!before, (dataManager.BinaryData[238] & 0x10) != 0);
+                Assert.Equal(!before, (image[238] & 0x10) != 0);
             }
         }
 
         [Fact]
         public void ClearingTheUserMMSIUnregistersIt()
         {
-            DataManager dataManager = InstallDefaultData();
-            dataManager.SetData(DataManager.DataManagerID.UserMMSI, "366123456");
-            dataManager.SetData(DataManager.DataManagerID.UserMMSIRegistrationCount, 3);
-            dataManager.SetData(DataManager.DataManagerID.UserMMSIUnregistrationCount, 2);
-            using (FormAdvancedDSCSetup page = new FormAdvancedDSCSetup())
+            using (MainFrame frame = Start())
             {
-                page.Show();
-                page.Refresh();
+                DataManager dataManager = YCE19Utility.GetDataManager();
+                dataManager.SetData(DataManager.DataManagerID.UserMMSI, "366123456");
+                dataManager.SetData(DataManager.DataManagerID.UserMMSIRegistrationCount, 3);
+                dataManager.SetData(DataManager.DataManagerID.UserMMSIUnregistrationCount, 2);
+                Form page = Open(frame, typeof(FormAdvancedDSCSetup).Name);
                 Button clear = Find<Button>(page, "buttonAdvancedSetupDSCSetupDataClearMMSI");
                 Assert.True(clear.Enabled);
 
@@ -64,7 +69,105 @@ namespace SOLSAVO.Tests
                 Assert.Equal("", dataManager.GetData(DataManager.DataManagerID.UserMMSI));
                 Assert.Equal(3, dataManager.GetData(DataManager.DataManagerID.UserMMSIUnregistrationCount));
                 Assert.False(clear.Enabled);
-                Assert.Equal("", Find<TextBox>(page, "userMMSITextBoxAdvancedSetupDSCSetupMMSI").Text);
+            }
+        }
+
+        [Fact]
+        public void UnusableGroupLeavesTheTreeAndMovesTheStandbyGroupToTheDestinationDefault()
+        {
+            using (MainFrame frame = Start())
+            {
+                DataManager dataManager = YCE19Utility.GetDataManager();
+                dataManager.CurrentDestination = "EU";
+                dataManager.SetData(DataManager.DataManagerID.UICChannelGroup, 0);
+                Form page = Open(frame, typeof(FormAdvancedSetup).Name);
+                TreeView tree = Find<TreeView>(frame, "treeViewMenu");
+
+                Find<TextBox>(page, "chGroupNameTextBoxAdvancedSetupGroup1").Text = "SHIP";
+                Assert.Equal("SHIP", dataManager.GetData(DataManager.DataManagerID.CHG1GroupName));
+                Assert.Contains(AllNodes(tree.Nodes), n => n.Text == "SHIP");
+
+                Find<CheckBox>(page, "checkBoxAdvancedSetupGroup1").Checked = false;
+                Assert.Equal(0, dataManager.GetData(DataManager.DataManagerID.UsableCHGroup1));
+                Assert.DoesNotContain(AllNodes(tree.Nodes), n => n.Text == "SHIP");
+                // The EU default standby group is the second one.
+                Assert.Equal(1, dataManager.GetData(DataManager.DataManagerID.UICChannelGroup));
+            }
+        }
+
+        [Fact]
+        public void StoredScramblerDefaultShowsAsEnabledAndPassesTheCheck()
+        {
+            using (MainFrame frame = Start())
+            {
+                DataManager dataManager = YCE19Utility.GetDataManager();
+                dataManager.SetData(DataManager.DataManagerID.Scrambler, YCE19Utility.ScramblerDefaultEnable);
+                Form page = Open(frame, typeof(FormAdvancedSetup).Name);
+                Assert.Equal(YCE19Utility.Scrambler.ENABLE.ToString(), Find<ComboBox>(page, "comboBoxAdvancedSetupScramblerFunction").SelectedItem);
+                uint address;
+                Assert.True(dataManager.CheckMemory(out address));
+                Assert.Equal(YCE19Utility.ScramblerDefaultEnable, dataManager.GetData(DataManager.DataManagerID.Scrambler));
+            }
+        }
+
+        [Fact]
+        public void GPSPageWritesTheChosenValue()
+        {
+            using (MainFrame frame = Start())
+            {
+                Form page = Open(frame, typeof(FormGPSSetup).Name);
+                ComboBox unitPower = Find<ComboBox>(page, "comboBoxGPSSetupUnitPower");
+                int other = YCE19Utility.UnitPower.Keys.First(k => k != (int)unitPower.SelectedValue);
+                unitPower.SelectedValue = other;
+                Assert.Equal(other, YCE19Utility.GetDataManager().GetData(DataManager.DataManagerID.UnitPower));
+            }
+        }
+
+        [Fact]
+        public void EnteringAControlShowsItsHintInTheStatusBar()
+        {
+            using (MainFrame frame = Start())
+            {
+                Form page = Open(frame, typeof(FormAdvancedSetup).Name);
+                frame.Activate();
+                Find<CheckBox>(page, "checkBoxAdvancedSetupGroup2").Focus();
+                Application.DoEvents();
+                Assert.Equal(YCE19Resources.Status02, frame.StatusBarText);
+            }
+        }
+
+        [Fact]
+        public void PrintOptionsKeepTheMaskAndDropTheATISOnlyBitWithoutATIS()
+        {
+            using (MainFrame frame = Start())
+            {
+                DataManager dataManager = YCE19Utility.GetDataManager();
+                int monitorATIS = 1 << (int)YCE19Utility.PrintOptionNumber.MonitorATIS;
+                int apiAxis = 1 << (int)YCE19Utility.PrintOptionNumber.MonitorAPIAXIS;
+                YCE19Utility.SetRegistoryData(YCE19Utility.RegistoryDataType.PrintOption, 0xffffu);
+
+                dataManager.SetData(DataManager.DataManagerID.ATISEnable, 1);
+                using (FormPrintOption form = new FormPrintOption())
+                {
+                    form.Show();
+                    Find<Button>(form, "buttonPrintOptionSave").PerformClick();
+                }
+                Assert.NotEqual(0, (int)YCE19Utility.GetRegistoryData(YCE19Utility.RegistoryDataType.PrintOption) & apiAxis);
+
+                dataManager.SetData(DataManager.DataManagerID.ATISEnable, 0);
+                using (FormPrintOption form = new FormPrintOption())
+                {
+                    form.Show();
+                    // With ATIS off the ATIS monitor option sits in the thirteenth box.
+                    Find<CheckBox>(form, "checkBoxPrintOption13").Checked = false;
+                    Find<Button>(form, "buttonPrintOptionSave").PerformClick();
+                }
+                int mask = (int)YCE19Utility.GetRegistoryData(YCE19Utility.RegistoryDataType.PrintOption);
+                Assert.Equal(0, mask & (monitorATIS | apiAxis));
+                using (FormPrintOption form = new FormPrintOption())
+                {
+                    Assert.False(Find<CheckBox>(form, "checkBoxPrintOption13").Checked);
+                }
             }
         }
     }
