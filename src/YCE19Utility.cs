@@ -87,5 +87,29 @@ namespace SOLSAVO
         }
 
         #endregion
+
+        #region FM
+
+        // FM放送バンドの下限・上限(kHz)
+        private const int FMBandMin = 76000;
+        private const int FMBandMax = 108000;
+
+        /// <summary>
+        /// 周波数(小数点なしの6桁、"089100" = 89.100MHz)がFM放送バンドに収まっているかを確認する
+        /// </summary>
+        /// <param name="freq">FrequencyTextBoxのText</param>
+        /// <returns>バンド内ならtrue</returns>
+        internal static bool CheckFMBand(string freq)
+        {
+            int kHz;
+            if (freq == null || freq.Length != 6
+                || !int.TryParse(freq, System.Globalization.NumberStyles.None, System.Globalization.CultureInfo.InvariantCulture, out kHz))
+            {
+                return false;
+            }
+            return kHz >= FMBandMin && kHz <= FMBandMax;
+        }
+
+        #endregion
     }
 }

@@ -1,0 +1,33 @@
+using System.Windows.Forms;
+
+namespace SOLSAVO
+{
+    /// <summary>
+    /// 周波数入力ボックス
+    /// マスク("000\.000")のリテラルを除いた数字だけをTextとして返す("089.100" → "089100")
+    /// </summary>
+    internal class FrequencyTextBox : MaskedTextBox
+    {
+        /// <summary>
+        /// 入力する周波数のバンド
+        /// </summary>
+        internal enum BandSelectionValue
+        {
+            FM
+        }
+
+        /// <summary>
+        /// 入力する周波数のバンド
+        /// </summary>
+        internal BandSelectionValue BandSelection { set; get; }
+
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        internal FrequencyTextBox()
+        {
+            // 呼び出し側が小数点を付け直すので、Textはリテラルとプロンプトを含まない
+            TextMaskFormat = MaskFormat.ExcludePromptAndLiterals;
+        }
+    }
+}
