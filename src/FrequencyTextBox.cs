@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using System.Windows.Forms;
 
 namespace SOLSAVO
@@ -22,12 +23,17 @@ namespace SOLSAVO
         internal BandSelectionValue BandSelection { set; get; }
 
         /// <summary>
-        /// コンストラクタ
+        /// 入力値(呼び出し側が小数点を付け直すので、リテラルとプロンプトを含まない)
+        /// TextMaskFormatはMonoではMaskの設定で戻ってしまうので、マスクから直接取り出す
         /// </summary>
-        internal FrequencyTextBox()
+        public override string Text
         {
-            // 呼び出し側が小数点を付け直すので、Textはリテラルとプロンプトを含まない
-            TextMaskFormat = MaskFormat.ExcludePromptAndLiterals;
+            set { base.Text = value; }
+            get
+            {
+                MaskedTextProvider provider = MaskedTextProvider;
+                return provider == null ? base.Text : provider.ToString(false, false);
+            }
         }
     }
 }
