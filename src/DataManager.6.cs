@@ -112,6 +112,11 @@ namespace SOLSAVO
         #region Route
 
         /// <summary>
+        /// ルートの最大登録数
+        /// </summary>
+        internal const int MaxRouteDataCount = ROUTE_COUNT;
+
+        /// <summary>
         /// 登録済みのルートの一覧(RouteDirectory)
         /// </summary>
         private List<RouteData> getRouteDataList()
