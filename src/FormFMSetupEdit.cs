@@ -195,7 +195,7 @@ namespace SOLSAVO
             {
                 // The message depends on the enable state of the preset as loaded, not on the
                 // edited values.
-                if (_fmData.Enable.Equals((int)YCE19Utility.FMDataEnable.ENABLE))
+                if (_fmData.Enable == (int)YCE19Utility.FMDataEnable.ENABLE)
                 {
                     errMessage = YCE19Resources.Message00_26;
                 }
