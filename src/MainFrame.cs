@@ -40,10 +40,21 @@ namespace SOLSAVO
             YCE19Utility.MainFrame = this;
 
 
+            FormFMSetup formFMSetup = new FormFMSetup();
+            FormFMSetupEdit formFMSetupEdit = new FormFMSetupEdit();
+            formFMSetupEdit.SetDirectoryForm(formFMSetup);
+            FormRouteDirectory formRouteDirectory = new FormRouteDirectory();
+            FormRouteDirectoryEdit formRouteDirectoryEdit = new FormRouteDirectoryEdit();
+            formRouteDirectoryEdit.SetDirectoryForm(formRouteDirectory);
+
             TreeNode root = addPage(null, new FormSetupMenu(), "Setup Menu");
             TreeNode advanced = addPage(root, new FormAdvancedSetup(), "Advanced Setup");
             addPage(advanced, new FormAdvancedDSCSetup(), "Advanced DSC Setup");
             addPage(root, new FormGPSSetup(), "GPS Setup");
+            addPage(root, formFMSetup, "FM Setup");
+            addPage(null, formFMSetupEdit, null);
+            addPage(root, formRouteDirectory, "Route");
+            addPage(null, formRouteDirectoryEdit, null);
             root.Nodes.Add(_NodeChannel);
 
             TreeDisplayChanged();

@@ -1,0 +1,108 @@
+using System.Collections.Generic;
+using System.Windows.Forms;
+using Xunit;
+using static SOLSAVO.Tests.PagesTests;
+
+namespace SOLSAVO.Tests
+{
+    public class FMRouteJobTests
+    {
+        private static void Click(Form page, string name)
+        {
+            Find<Button>(page, name).PerformClick();
+        }
+
+        // The FM editor opened from the list with NEW, filled and saved.
+        private static Form SaveNewPreset(MainFrame frame, string frequency, string name)
+        {
+            Click(Open(frame, typeof(FormFMSetup).Name), "buttonFMSetupNEW");
+            Form edit = frame.CurrentPage;
+            Find<MaskedTextBox>(edit, "frequencyTextBoxFMSetupEditFrequency").Text = frequency;
+            Find<TextBox>(edit, "nameTextBoxFMSetupEditName").Text = name;
+            Click(edit, "buttonFMSetupEditSave");
+            return edit;
+        }
+
+        [Fact]
+        public void FMPresetIsAddedEditedAndDeleted()
+        {
+            using (MainFrame frame = Start())
+            using (MessageBoxAnswer answer = new MessageBoxAnswer(DialogResult.Yes))
+            {
+                DataManager dm = YCE19Utility.GetDataManager();
+                SaveNewPreset(frame, "089.100", "JAZZ");
+                Form list = frame.CurrentPage;
+                Assert.IsType<FormFMSetup>(list);
+                DataGridView grid = Find<DataGridView>(list, "dataGridViewFMSetup");
+                Assert.Equal(1, grid.Rows.Count);
+                FMData stored = ((List<FMData>)dm.GetData(DataManager.DataManagerID.FMDataDirectory))[0];
+                Assert.Equal("089100", stored.Frequency);
+                Assert.Equal("JAZZ", stored.NAME);
+
+                grid.Rows[0].Selected = true;
+                Click(list, "buttonFMSetupEDIT");
+                Find<TextBox>(frame.CurrentPage, "nameTextBoxFMSetupEditName").Text = "ROCK";
+                Click(frame.CurrentPage, "buttonFMSetupEditSave");
+                Assert.Equal("ROCK", dm.GetFMData(stored.Index).NAME);
+
+                grid.Rows[0].Selected = true;
+                Click(list, "buttonFMSetupDELETE");
+                Application.DoEvents();
+                Assert.Empty((List<FMData>)dm.GetData(DataManager.DataManagerID.FMDataDirectory));
+                Assert.Equal(0, grid.Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void WrongOrTakenFrequencyIsRefusedWithThePagesMessage()
+        {
+            using (MainFrame frame = Start())
+            using (MessageBoxAnswer answer = new MessageBoxAnswer(DialogResult.OK))
+            {
+                SaveNewPreset(frame, "089.100", "JAZZ");
+                Form edit = SaveNewPreset(frame, "120.000", "FAR");
+                Assert.Same(edit, frame.CurrentPage);
+                SaveNewPreset(frame, "089.100", "SAME");
+                Assert.Same(edit, frame.CurrentPage);
+                Assert.Equal(new[] { YCE19Resources.Dialog00_03, YCE19Resources.Dialog00_03 }, answer.Texts);
+                Assert.Single((List<FMData>)YCE19Utility.GetDataManager().GetData(DataManager.DataManagerID.FMDataDirectory));
+            }
+        }
+
+        [Fact]
+        public void RouteIsMadeFromTwoWaypointsAndRenamed()
+        {
+            using (MainFrame frame = Start())
+            {
+                DataManager dm = YCE19Utility.GetDataManager();
+                dm.SetData(DataManager.DataManagerID.WaypointDirectory, new List<WaypointData>
+                {
+                    new WaypointData { Number = 3, WPTName = "HARBOUR" },
+                    new WaypointData { Number = 7, WPTName = "BUOY" }
+                });
+                Form list = Open(frame, typeof(FormRouteDirectory).Name);
+                Click(list, "buttonRouteDirectoryNEW");
+                Form edit = frame.CurrentPage;
+                Find<TextBox>(edit, "routeNameTextBoxRouteDirectoryEditRouteName").Text = "OUT";
+                ListBox waypoints = Find<ListBox>(edit, "listBoxRouteDirectoryEditWPT");
+                waypoints.SelectedIndex = 0;
+                Click(edit, "buttonRouteDirectoryEditAdd");
+                waypoints.SelectedIndex = 1;
+                Click(edit, "buttonRouteDirectoryEditAdd");
+                Click(edit, "buttonRouteDirectoryEditSave");
+                Assert.Same(list, frame.CurrentPage);
+                RouteData route = dm.GetRouteData(0);
+                Assert.Equal("OUT", route.RouteName);
+                Assert.Equal(new[] { 3, 7, 255 }, new[] { route.MemberNumberArray[0], route.MemberNumberArray[1], route.MemberNumberArray[2] });
+
+                Find<DataGridView>(list, "dataGridViewRouteDirectory").Rows[0].Selected = true;
+                Click(list, "buttonRouteDirectoryEDIT");
+                Find<TextBox>(frame.CurrentPage, "routeNameTextBoxRouteDirectoryEditRouteName").Text = "HOME";
+                Click(frame.CurrentPage, "buttonRouteDirectoryEditSave");
+                Assert.Equal("HOME", dm.GetRouteData(0).RouteName);
+                uint address;
+                Assert.True(dm.CheckMemory(out address));
+            }
+        }
+    }
+}
