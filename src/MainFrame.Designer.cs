@@ -24,6 +24,9 @@ namespace SOLSAVO
             this.toolStripMenuItemSaveAs = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItemPrintOption = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItemExit = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItemLogger = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItemLogGet = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItemLogErase = new System.Windows.Forms.ToolStripMenuItem();
             this.splitContainerMain = new System.Windows.Forms.SplitContainer();
             this.treeViewMenu = new System.Windows.Forms.TreeView();
             this.panelPage = new System.Windows.Forms.Panel();
@@ -39,7 +42,8 @@ namespace SOLSAVO
             // menuStripMain
             // 
             this.menuStripMain.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripMenuItemFile});
+            this.toolStripMenuItemFile,
+            this.toolStripMenuItemLogger});
             this.menuStripMain.Location = new System.Drawing.Point(0, 0);
             this.menuStripMain.Name = "menuStripMain";
             this.menuStripMain.Size = new System.Drawing.Size(784, 24);
@@ -91,6 +95,29 @@ namespace SOLSAVO
             this.toolStripMenuItemExit.Size = new System.Drawing.Size(180, 22);
             this.toolStripMenuItemExit.Text = "E&xit";
             this.toolStripMenuItemExit.Click += new System.EventHandler(this.toolStripMenuItemExit_Click);
+            // 
+            // toolStripMenuItemLogger
+            // 
+            this.toolStripMenuItemLogger.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripMenuItemLogGet,
+            this.toolStripMenuItemLogErase});
+            this.toolStripMenuItemLogger.Name = "toolStripMenuItemLogger";
+            this.toolStripMenuItemLogger.Size = new System.Drawing.Size(56, 20);
+            this.toolStripMenuItemLogger.Text = "&Logger";
+            // 
+            // toolStripMenuItemLogGet
+            // 
+            this.toolStripMenuItemLogGet.Name = "toolStripMenuItemLogGet";
+            this.toolStripMenuItemLogGet.Size = new System.Drawing.Size(200, 22);
+            this.toolStripMenuItemLogGet.Text = global::SOLSAVO.YCE19Resources.LabelTabLogGet;
+            this.toolStripMenuItemLogGet.Click += new System.EventHandler(this.toolStripMenuItemLogGet_Click);
+            // 
+            // toolStripMenuItemLogErase
+            // 
+            this.toolStripMenuItemLogErase.Name = "toolStripMenuItemLogErase";
+            this.toolStripMenuItemLogErase.Size = new System.Drawing.Size(200, 22);
+            this.toolStripMenuItemLogErase.Text = global::SOLSAVO.YCE19Resources.LabelTabLogErase;
+            this.toolStripMenuItemLogErase.Click += new System.EventHandler(this.toolStripMenuItemLogErase_Click);
             // 
             // splitContainerMain
             // 
@@ -176,6 +203,9 @@ namespace SOLSAVO
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemSaveAs;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemPrintOption;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemExit;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemLogger;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemLogGet;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemLogErase;
         private System.Windows.Forms.SplitContainer splitContainerMain;
         private System.Windows.Forms.TreeView treeViewMenu;
         private System.Windows.Forms.Panel panelPage;

@@ -341,6 +341,78 @@ namespace SOLSAVO
 
         #endregion
 
+        #region ロガー
+
+        private void toolStripMenuItemLogErase_Click(object sender, EventArgs e)
+        {
+            new LogErase().Start(this);
+        }
+
+        // 読出しは別スレッドで行い、進捗をステータスバーに表示する。終わったらファイルに書き出す。
+        private void toolStripMenuItemLogGet_Click(object sender, EventArgs e)
+        {
+            LogDownload download = new LogDownload();
+            System.ComponentModel.BackgroundWorker worker = new System.ComponentModel.BackgroundWorker() { WorkerReportsProgress = true };
+            worker.DoWork += (s, args) => args.Result = download.Download(worker.ReportProgress);
+            worker.ProgressChanged += (s, args) => SetStatusBarText(string.Format("{0}: {1}%", YCE19Resources.LabelTabLogGet, args.ProgressPercentage));
+            worker.RunWorkerCompleted += (s, args) =>
+            {
+                Cursor = Cursors.Default;
+                toolStripMenuItemLogger.Enabled = true;
+                SetStatusBarText(string.Empty);
+                string message = args.Error != null ? args.Error.Message : (string)args.Result;
+                if (message != null)
+                {
+                    MessageBox.Show(message, YCE19Resources.LabelTabLogGet, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    return;
+                }
+                saveLog(download.LogData);
+            };
+            toolStripMenuItemLogger.Enabled = false;
+            Cursor = Cursors.WaitCursor;
+            worker.RunWorkerAsync();
+        }
+
+        // 選ばれたファイルの種類(KML、GPX、NMEA)で書き出す
+        private void saveLog(LogManager log)
+        {
+            using (SaveFileDialog dialog = new SaveFileDialog())
+            {
+                dialog.Filter = "KML (*.kml)|*.kml|GPX (*.gpx)|*.gpx|NMEA (*.nmea)|*.nmea";
+                if (dialog.ShowDialog(this) != DialogResult.OK)
+                {
+                    return;
+                }
+                LogManager.CreateResult result;
+                switch (dialog.FilterIndex)
+                {
+                    case 2:
+                        result = log.CreateGPX(dialog.FileName);
+                        break;
+                    case 3:
+                        result = log.CreateNMEA(dialog.FileName);
+                        break;
+                    default:
+                        result = log.CreateKML(dialog.FileName);
+                        break;
+                }
+                if (result == LogManager.CreateResult.OK)
+                {
+                    MessageBox.Show(YCE19Resources.Dialog00_01, YCE19Resources.LabelTabLogGet, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                }
+                else if (result == LogManager.CreateResult.ParseError)
+                {
+                    MessageBox.Show(string.Format(YCE19Resources.GPSLogError, dialog.FileName).Trim(), YCE19Resources.LabelTabLogGet, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                }
+                else
+                {
+                    MessageBox.Show(YCE19Resources.Dialog01_08, YCE19Resources.LabelTabLogGet, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                }
+            }
+        }
+
+        #endregion
+
         #region ステータスバー
 
         /// <summary>
