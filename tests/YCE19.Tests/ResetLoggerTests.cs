@@ -111,21 +111,109 @@ namespace SOLSAVO.Tests
             Assert.All(entries.Where(id => Sections.Any(s => inSection(id, s.Value))), id => Assert.False(inSection(id, FactoryKeeps), id.ToString()));
         }
 
-        // Answers every message box shown on this thread's message loops with the given button, and
-        // collects the texts.
-        private static System.Windows.Forms.Timer answerMessageBoxes(DialogResult answer, List<string> texts)
+        // The edition's default image, installed the way the start does it.
+        private static byte[] installDefaultData()
         {
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer() { Interval = 50 };
-            timer.Tick += (sender, e) =>
+            DataManager dm = new DataManager(YCE19Utility.StartupMode.YCE19);
+            byte[] image = new byte[YCE19Utility.MemoryMapSize];
+            using (Stream stream = YCE19Utility.GetIniFileStream("USA", 0))
             {
-                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                stream.Read(image, 0, image.Length);
+            }
+            dm.SetMemory(0, image);
+            uint address;
+            Assert.True(dm.CheckMemory(out address));
+            dm.CurrentDestination = "USA";
+            YCE19Utility.SetDataManager(dm);
+            return image;
+        }
+
+        // Changes a setting in the Configuration section, one in DSC and the serial number.
+        private static byte[] change(DataManager dm)
+        {
+            dm.SetData(ID.Contrast, (int)dm.GetData(ID.Contrast) == 0 ? 1 : 0);
+            dm.SetData(ID.AllShips, !(bool)dm.GetData(ID.AllShips));
+            dm.SetData(ID.SerialNumber, "12345678");
+            return (byte[])dm.BinaryData.Clone();
+        }
+
+        // Runs the action with this thread's loop as the place where workers report back, answers
+        // every message box with Yes and waits until the owner's wait cursor is gone. Returns the texts.
+        private static List<string> runAnswering(Form owner, Action action)
+        {
+            List<string> texts = new List<string>();
+            SynchronizationContext saved = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer() { Interval = 50 })
+            {
+                timer.Tick += (sender, e) =>
                 {
-                    texts.Add((string)form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form));
-                    form.DialogResult = answer;
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                    {
+                        texts.Add((string)form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form));
+                        form.DialogResult = DialogResult.Yes;
+                    }
+                };
+                timer.Start();
+                action();
+                for (int i = 0; i < 300 && owner.Cursor != Cursors.Default; i++)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(20);
                 }
-            };
-            timer.Start();
-            return timer;
+            }
+            SynchronizationContext.SetSynchronizationContext(saved);
+            Assert.Equal(Cursors.Default, owner.Cursor);
+            return texts;
+        }
+
+        // Presses a reset button's action on the Configuration page hosted in the main window.
+        private static List<string> reset(YCE19Utility.RESET_MODE mode)
+        {
+            using (MainFrame frame = new MainFrame())
+            using (FormConfiguration page = new FormConfiguration() { TopLevel = false })
+            {
+                frame.Controls.Add(page);
+                return runAnswering(page, () => typeof(FormConfiguration).GetMethod("reset", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { mode }));
+            }
+        }
+
+        private static byte[] expected(byte[] map, byte[] defaults, byte[] before)
+        {
+            return Enumerable.Range(0, map.Length).Select(i => map[i] != 0 ? defaults[i] : before[i]).ToArray();
+        }
+
+        [Fact]
+        public void ConfigurationResetWithoutAPortRestoresOnlyItsSectionInTheTool()
+        {
+            YCE19Utility.SetRegistoryData(YCE19Utility.RegistoryDataType.COMPort, "");
+            byte[] defaults = installDefaultData();
+            byte[] before = change(YCE19Utility.GetDataManager());
+
+            Assert.Equal(new[] { YCE19Resources.Dialog02_14, YCE19Resources.Dialog00_25 }, reset(YCE19Utility.RESET_MODE.CONFIGURATION));
+            byte[] after = YCE19Utility.GetDataManager().BinaryData;
+            Assert.Equal(expected(YCE19Resources.ConfigurationReset, defaults, before), after);
+            Assert.Equal(defaults[49], after[49]);
+            Assert.NotEqual(defaults, after);
+        }
+
+        [Fact]
+        public void FactoryResetThroughTheStandInRebuildsTheRadiosImageAndErasesTheLogger()
+        {
+            byte[] defaults = installDefaultData();
+            DataManager radio = new DataManager(YCE19Utility.StartupMode.YCE19);
+            radio.SetMemory(0, defaults);
+            byte[] before = change(radio);
+            File.WriteAllBytes(Image, before);
+            startRadio();
+
+            Assert.Equal(new[] { YCE19Resources.Dialog00_01 }, reset(YCE19Utility.RESET_MODE.FACTORY));
+            // Read, rebuilt from the radio's image (its serial number is kept), written, logger erased.
+            byte[] rebuilt = expected(YCE19Resources.FactoryReset, defaults, before);
+            Assert.Equal(rebuilt, YCE19Utility.GetDataManager().BinaryData);
+            Assert.Equal(rebuilt, File.ReadAllBytes(Image));
+            Assert.Equal(before.Skip(624).Take(8), rebuilt.Skip(624).Take(8));
+            Assert.Equal(0, new FileInfo(Image + ".logger").Length);
         }
 
         // The records of the stand-in's logger memory as (latitude, longitude).
@@ -189,32 +277,13 @@ namespace SOLSAVO.Tests
         {
             startRadio();
             Assert.NotEqual(0, new FileInfo(Image + ".logger").Length);
-            SynchronizationContext saved = SynchronizationContext.Current;
-            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-            try
+            using (Form owner = new Form())
             {
-                using (Form owner = new Form())
-                {
-                    List<string> shown = new List<string>();
-                    using (answerMessageBoxes(DialogResult.OK, shown))
-                    {
-                        new LogErase().Start(owner);
-                        for (int i = 0; i < 300 && owner.Cursor != Cursors.Default; i++)
-                        {
-                            Application.DoEvents();
-                            Thread.Sleep(20);
-                        }
-                    }
-                    Assert.Equal(Cursors.Default, owner.Cursor);
-                    Assert.Equal(new[] { YCE19Resources.Dialog00_01 }, shown);
-                }
-            }
-            finally
-            {
-                SynchronizationContext.SetSynchronizationContext(saved);
+                Assert.Equal(new[] { YCE19Resources.Dialog00_01 }, runAnswering(owner, () => new LogErase().Start(owner)));
             }
             Assert.Equal(0, new FileInfo(Image + ".logger").Length);
         }
+
         private static byte[] ascii(string text)
         {
             return Encoding.ASCII.GetBytes(text);
