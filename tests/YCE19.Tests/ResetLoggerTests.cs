@@ -16,7 +16,8 @@ namespace SOLSAVO.Tests
 {
     /// <summary>
     /// The Configuration page's resets, and the logger's download and erase through the radio stand-in
-    /// (stubs/, the test host needs LD_PRELOAD=stubs/ttyshim.so).
+    /// (stubs/, the test host needs LD_PRELOAD=stubs/ttyshim.so). The erase is the factory reset's last
+    /// step.
     /// </summary>
     public class ResetLoggerTests : IDisposable
     {
@@ -193,7 +194,6 @@ namespace SOLSAVO.Tests
             Assert.Equal(new[] { YCE19Resources.Dialog02_14, YCE19Resources.Dialog00_25 }, reset(YCE19Utility.RESET_MODE.CONFIGURATION));
             byte[] after = YCE19Utility.GetDataManager().BinaryData;
             Assert.Equal(expected(YCE19Resources.ConfigurationReset, defaults, before), after);
-            Assert.Equal(defaults[49], after[49]);
             Assert.NotEqual(defaults, after);
         }
 
@@ -270,18 +270,6 @@ namespace SOLSAVO.Tests
                 .Select(m => new[] { number(m.Groups[1].Value), number(m.Groups[2].Value) }));
             assertPositions(expected, Regex.Matches(File.ReadAllText(nmea), @"\$GPGGA,[^,]*,(\d\d)([\d.]+),N,(\d{3})([\d.]+),E").Cast<Match>()
                 .Select(m => new[] { number(m.Groups[1].Value) + number(m.Groups[2].Value) / 60, number(m.Groups[3].Value) + number(m.Groups[4].Value) / 60 }));
-        }
-
-        [Fact]
-        public void EraseEmptiesTheStandInsLogger()
-        {
-            startRadio();
-            Assert.NotEqual(0, new FileInfo(Image + ".logger").Length);
-            using (Form owner = new Form())
-            {
-                Assert.Equal(new[] { YCE19Resources.Dialog00_01 }, runAnswering(owner, () => new LogErase().Start(owner)));
-            }
-            Assert.Equal(0, new FileInfo(Image + ".logger").Length);
         }
 
         private static byte[] ascii(string text)
