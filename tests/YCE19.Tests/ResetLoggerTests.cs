@@ -105,7 +105,7 @@ namespace SOLSAVO.Tests
                 HashSet<int> mine = new HashSet<int>(entries.Where(section.Value).SelectMany(bytes));
                 Assert.Equal(mine.OrderBy(i => i), Enumerable.Range(0, map.Length).Where(i => map[i] != 0));
                 // No entry of another section shares a byte with this one (bit entries included).
-                Assert.Empty(entries.Where(id => !section.Value(id) && bytes(id).Any(mine.Contains)));
+                Assert.DoesNotContain(entries, id => !section.Value(id) && bytes(id).Any(mine.Contains));
             }
             // The five page sections do not overlap, and each is part of the factory reset.
             Assert.All(entries, id => Assert.True(Sections.Count(s => inSection(id, s.Value)) <= 1, id.ToString()));
