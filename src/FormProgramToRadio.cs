@@ -76,13 +76,14 @@ namespace SOLSAVO
         }
 
         /// <summary>
-        /// 通常の書出しで、ATISが有効かつATISコードが未登録(登録数と登録解除数が同じ、解除数のFFは0)の時は、
+        /// 通常の書出しで、ATISが有効、ATISコードが空でなく未登録(登録数と登録解除数が同じ、解除数のFFは0)の時は、
         /// ATISコードの登録として FormRegisterATISCode を通して書き出す
         /// </summary>
         private bool needsATISRegistration()
         {
             DataManager dm = YCE19Utility.GetDataManager();
-            if (_mode != YCE19Utility.WriteMode.Normal || !Convert.ToBoolean(dm.GetData(DataManager.DataManagerID.ATISEnable)))
+            if (_mode != YCE19Utility.WriteMode.Normal || !Convert.ToBoolean(dm.GetData(DataManager.DataManagerID.ATISEnable))
+                || string.IsNullOrEmpty((string)dm.GetData(DataManager.DataManagerID.ATISCode)))
             {
                 return false;
             }
