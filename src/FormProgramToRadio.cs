@@ -181,6 +181,11 @@ namespace SOLSAVO
             _serialManager.Close();
             if (_afterWrite != null)
             {
+                // 確認の読込みで入った無線機のATISコードを、書いたイメージに戻す
+                if (_message == null)
+                {
+                    YCE19Utility.GetDataManager().SetMemory(0, _image);
+                }
                 _afterWrite(_message == null, _message);
                 return;
             }
