@@ -76,6 +76,8 @@ namespace SOLSAVO
         internal const int BlockSize = 256;
 
         private const byte STX = 0x02;
+        // 枠の途中で次のバイトを待つ時間(ms)
+        private const int FrameTimeout = 100;
 
         #endregion
 
@@ -114,7 +116,6 @@ namespace SOLSAVO
             try
             {
                 _port = new SerialPort(portName, 9600, Parity.None, 8, StopBits.One);
-                _port.ReadTimeout = 100;
                 _port.Open();
             }
             catch
@@ -291,13 +292,13 @@ namespace SOLSAVO
             {
                 try
                 {
-                    int first = _port.ReadByte();
+                    int first = readByte(false);
                     if (first == '$')
                     {
                         StringBuilder line = new StringBuilder("$");
                         while (line[line.Length - 1] != '\n')
                         {
-                            line.Append((char)_port.ReadByte());
+                            line.Append((char)readByte(true));
                         }
                         if (LoggerReceived != null)
                         {
@@ -313,7 +314,7 @@ namespace SOLSAVO
                         {
                             sum += b;
                         }
-                        if ((byte)sum == _port.ReadByte())
+                        if ((byte)sum == readByte(true))
                         {
                             received(new ReceiveResult() { Code = (ReplyCode)head[0], Data = data });
                         }
@@ -324,14 +325,27 @@ namespace SOLSAVO
                 }
                 catch
                 {
-                    // ポートが閉じられたか、相手が切れた
-                    if (!_running)
-                    {
-                        return;
-                    }
-                    Thread.Sleep(_port.ReadTimeout);
+                    // 相手が切れた
+                    Thread.Sleep(FrameTimeout);
                 }
             }
+        }
+
+        // 届いた1バイトを返す。Monoでは受信待ちのpollがGCの割込みの度に最初から待ち直すため、ReadTimeoutで
+        // 待たずに1msごとに確かめる。枠の途中は FrameTimeout で時間切れ、Close では待ちをやめる。
+        private int readByte(bool inFrame)
+        {
+            int waited = 0;
+            while (_port.BytesToRead == 0)
+            {
+                if (!_running || (inFrame && waited >= FrameTimeout))
+                {
+                    throw new TimeoutException();
+                }
+                Thread.Sleep(1);
+                waited++;
+            }
+            return _port.ReadByte();
         }
 
         private byte[] readBytes(int count)
@@ -339,7 +353,7 @@ namespace SOLSAVO
             byte[] data = new byte[count];
             for (int i = 0; i < count; i++)
             {
-                data[i] = (byte)_port.ReadByte();
+                data[i] = (byte)readByte(true);
             }
             return data;
         }
