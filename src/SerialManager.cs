@@ -36,7 +36,7 @@ namespace SOLSAVO
             ReadData,
             /// <summary>1ブロックの書込み(データ: アドレス2byte+ブロック、応答: ACK)</summary>
             WriteData,
-            /// <summary>PC通信モードの終了、無線機は書かれたデータで再起動する(ACK)</summary>
+            /// <summary>PC通信モードの終了、無線機は保持するデータで動作に戻る(ACK)</summary>
             EndCP,
             /// <summary>ロガーの消去(ロガーが $PMTK001,184,3 で応答する)</summary>
             EraseLog
@@ -90,7 +90,7 @@ namespace SOLSAVO
         // Request が待っている応答の判定と、その結果
         private YCE19Utility.SerialResultCheck _waitCheck;
         private ManualResetEvent _waitEvent = new ManualResetEvent(false);
-        private SerialStatus _waitStatus;
+        private volatile SerialStatus _waitStatus;
 
         /// <summary>Request で最後に受け取った応答</summary>
         internal ReceiveResult Reply { private set; get; }
@@ -271,7 +271,7 @@ namespace SOLSAVO
         /// <summary>
         /// NMEA文を作る(チェックサムは '$' と '*' の間のXOR)
         /// </summary>
-        internal static string Nmea(string body)
+        private static string Nmea(string body)
         {
             int sum = 0;
             foreach (char c in body)
