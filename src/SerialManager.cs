@@ -36,7 +36,7 @@ namespace SOLSAVO
             ReadData,
             /// <summary>1ブロックの書込み(データ: アドレス2byte+ブロック、応答: ACK)</summary>
             WriteData,
-            /// <summary>PC通信モードの終了、無線機は書かれたデータで再起動する(ACK)</summary>
+            /// <summary>PC通信モードの終了、無線機は保持するデータで動作に戻る(ACK)</summary>
             EndCP,
             /// <summary>ロガーの消去(ロガーが $PMTK001,184,3 で応答する)</summary>
             EraseLog,
@@ -80,6 +80,8 @@ namespace SOLSAVO
         internal const int BlockSize = 256;
 
         private const byte STX = 0x02;
+        // 枠の途中で次のバイトを待つ時間(ms)
+        private const int FrameTimeout = 100;
 
         #endregion
 
@@ -92,7 +94,7 @@ namespace SOLSAVO
         // Request が待っている応答の判定と、その結果
         private YCE19Utility.SerialResultCheck _waitCheck;
         private ManualResetEvent _waitEvent = new ManualResetEvent(false);
-        private SerialStatus _waitStatus;
+        private volatile SerialStatus _waitStatus;
 
         /// <summary>Request で最後に受け取った応答</summary>
         internal ReceiveResult Reply { private set; get; }
@@ -118,7 +120,6 @@ namespace SOLSAVO
             try
             {
                 _port = new SerialPort(portName, 9600, Parity.None, 8, StopBits.One);
-                _port.ReadTimeout = 100;
                 _port.Open();
             }
             catch
@@ -280,7 +281,7 @@ namespace SOLSAVO
         /// <summary>
         /// NMEA文を作る(チェックサムは '$' と '*' の間のXOR)
         /// </summary>
-        internal static string Nmea(string body)
+        private static string Nmea(string body)
         {
             int sum = 0;
             foreach (char c in body)
@@ -301,13 +302,13 @@ namespace SOLSAVO
             {
                 try
                 {
-                    int first = _port.ReadByte();
+                    int first = readByte(false);
                     if (first == '$')
                     {
                         StringBuilder line = new StringBuilder("$");
                         while (line[line.Length - 1] != '\n')
                         {
-                            line.Append((char)_port.ReadByte());
+                            line.Append((char)readByte(true));
                         }
                         if (LoggerReceived != null)
                         {
@@ -323,7 +324,7 @@ namespace SOLSAVO
                         {
                             sum += b;
                         }
-                        if ((byte)sum == _port.ReadByte())
+                        if ((byte)sum == readByte(true))
                         {
                             received(new ReceiveResult() { Code = (ReplyCode)head[0], Data = data });
                         }
@@ -334,14 +335,27 @@ namespace SOLSAVO
                 }
                 catch
                 {
-                    // ポートが閉じられたか、相手が切れた
-                    if (!_running)
-                    {
-                        return;
-                    }
-                    Thread.Sleep(_port.ReadTimeout);
+                    // 相手が切れた
+                    Thread.Sleep(FrameTimeout);
                 }
             }
+        }
+
+        // 届いた1バイトを返す。Monoでは受信待ちのpollがGCの割込みの度に最初から待ち直すため、ReadTimeoutで
+        // 待たずに1msごとに確かめる。枠の途中は FrameTimeout で時間切れ、Close では待ちをやめる。
+        private int readByte(bool inFrame)
+        {
+            int waited = 0;
+            while (_port.BytesToRead == 0)
+            {
+                if (!_running || (inFrame && waited >= FrameTimeout))
+                {
+                    throw new TimeoutException();
+                }
+                Thread.Sleep(1);
+                waited++;
+            }
+            return _port.ReadByte();
         }
 
         private byte[] readBytes(int count)
@@ -349,7 +363,7 @@ namespace SOLSAVO
             byte[] data = new byte[count];
             for (int i = 0; i < count; i++)
             {
-                data[i] = (byte)_port.ReadByte();
+                data[i] = (byte)readByte(true);
             }
             return data;
         }
