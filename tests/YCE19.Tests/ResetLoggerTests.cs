@@ -277,6 +277,12 @@ namespace SOLSAVO.Tests
             return Encoding.ASCII.GetBytes(text);
         }
 
+        // A logger sentence with its checksum, the XOR of the body.
+        private static byte[] nmea(string body)
+        {
+            return ascii(string.Format("${0}*{1:X2}\r\n", body, body.Aggregate(0, (sum, c) => sum ^ c)));
+        }
+
         // One record: 1 s after the epoch, the fix flag, 35.5 N 139.75 E, height 261, speed 10, heading 90.
         private static string record(string fix)
         {
@@ -288,14 +294,14 @@ namespace SOLSAVO.Tests
         private static byte[] lox(int index, params string[] fixes)
         {
             string data = new string('0', 128) + string.Concat(fixes.Select(record)) + new string('F', 40);
-            return ascii(SerialManager.Nmea("PMTKLOX,1," + index + "," + string.Join(",", Enumerable.Range(0, data.Length / 8).Select(i => data.Substring(i * 8, 8)))));
+            return nmea("PMTKLOX,1," + index + "," + string.Join(",", Enumerable.Range(0, data.Length / 8).Select(i => data.Substring(i * 8, 8))));
         }
 
         [Fact]
         public void LogManagerDecodesRecordsAndTheFixCodes()
         {
             LogManager log = new LogManager();
-            Assert.Equal(LogManager.LogResult.Continue, log.Add(ascii(SerialManager.Nmea("PMTKLOX,0,20"))));
+            Assert.Equal(LogManager.LogResult.Continue, log.Add(nmea("PMTKLOX,0,20")));
             Assert.Equal(LogManager.LogResult.Continue, log.Add(lox(9, "04", "02", "40", "00", "01")));
             Assert.Equal(50, log.GetProgress());
             Assert.Equal(LogManager.LogResult.End, log.Add(ascii("$PMTK001,622,3*36\r\n")));
@@ -314,9 +320,9 @@ namespace SOLSAVO.Tests
         public void LogManagerChecksTheChecksumsAndKeepsTheFirstBadLine()
         {
             LogManager log = new LogManager();
-            Assert.Equal(LogManager.LogResult.End, log.AddStatus(ascii(SerialManager.Nmea("PMTKLOG,1,0,1,31,15,0,0,1,42,3"))));
+            Assert.Equal(LogManager.LogResult.End, log.AddStatus(nmea("PMTKLOG,1,0,1,31,15,0,0,1,42,3")));
             Assert.Equal(42, log.MaxRecordCount);
-            Assert.Equal(LogManager.LogResult.Continue, log.AddStatus(ascii(SerialManager.Nmea("PMTKLOG,1,0,1,31,15,0,0,1,7,3").Replace("*", "0*"))));
+            Assert.Equal(LogManager.LogResult.Continue, log.AddStatus(ascii("$PMTKLOG,1,0,1,31,15,0,0,1,7,3*00\r\n")));
             Assert.Equal(42, log.MaxRecordCount);
             Assert.Equal(LogManager.LogResult.Retry, log.AddStatus(ascii("$PMTK010,002*2D\r\n")));
 
@@ -326,9 +332,9 @@ namespace SOLSAVO.Tests
             // Data after the bad line is ignored, and the file holds only the error.
             log.Add(lox(1, "02"));
             Assert.Equal(LogManager.LogResult.End, log.Add(ascii("$PMTK001,622,3*36\r\n")));
-            string nmea = Path.Combine(_dir, "log.nmea");
-            Assert.Equal(LogManager.CreateResult.ParseError, log.CreateNMEA(nmea));
-            Assert.Equal(string.Format(YCE19Resources.GPSLogError, bad), File.ReadAllText(nmea));
+            string file = Path.Combine(_dir, "log.nmea");
+            Assert.Equal(LogManager.CreateResult.ParseError, log.CreateNMEA(file));
+            Assert.Equal(string.Format(YCE19Resources.GPSLogError, bad), File.ReadAllText(file));
         }
     }
 }
