@@ -24,6 +24,10 @@ namespace SOLSAVO
             this.toolStripMenuItemSaveAs = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItemPrintOption = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItemExit = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItemCommunication = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItemCOMPort = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItemReadFromRadio = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItemWriteToRadio = new System.Windows.Forms.ToolStripMenuItem();
             this.splitContainerMain = new System.Windows.Forms.SplitContainer();
             this.treeViewMenu = new System.Windows.Forms.TreeView();
             this.panelPage = new System.Windows.Forms.Panel();
@@ -39,7 +43,8 @@ namespace SOLSAVO
             // menuStripMain
             // 
             this.menuStripMain.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripMenuItemFile});
+            this.toolStripMenuItemFile,
+            this.toolStripMenuItemCommunication});
             this.menuStripMain.Location = new System.Drawing.Point(0, 0);
             this.menuStripMain.Name = "menuStripMain";
             this.menuStripMain.Size = new System.Drawing.Size(784, 24);
@@ -91,6 +96,39 @@ namespace SOLSAVO
             this.toolStripMenuItemExit.Size = new System.Drawing.Size(180, 22);
             this.toolStripMenuItemExit.Text = "E&xit";
             this.toolStripMenuItemExit.Click += new System.EventHandler(this.toolStripMenuItemExit_Click);
+            // 
+            // toolStripMenuItemCommunication
+            // 
+            this.toolStripMenuItemCommunication.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripMenuItemCOMPort,
+            this.toolStripMenuItemReadFromRadio,
+            this.toolStripMenuItemWriteToRadio});
+            this.toolStripMenuItemCommunication.Name = "toolStripMenuItemCommunication";
+            this.toolStripMenuItemCommunication.Size = new System.Drawing.Size(94, 20);
+            this.toolStripMenuItemCommunication.Text = "&Communication";
+            // 
+            // toolStripMenuItemCOMPort
+            // 
+            this.toolStripMenuItemCOMPort.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            new System.Windows.Forms.ToolStripMenuItem()});
+            this.toolStripMenuItemCOMPort.Name = "toolStripMenuItemCOMPort";
+            this.toolStripMenuItemCOMPort.Size = new System.Drawing.Size(180, 22);
+            this.toolStripMenuItemCOMPort.Text = "COM &Port";
+            this.toolStripMenuItemCOMPort.DropDownOpening += new System.EventHandler(this.toolStripMenuItemCOMPort_DropDownOpening);
+            // 
+            // toolStripMenuItemReadFromRadio
+            // 
+            this.toolStripMenuItemReadFromRadio.Name = "toolStripMenuItemReadFromRadio";
+            this.toolStripMenuItemReadFromRadio.Size = new System.Drawing.Size(180, 22);
+            this.toolStripMenuItemReadFromRadio.Text = "&Read from Radio";
+            this.toolStripMenuItemReadFromRadio.Click += new System.EventHandler(this.toolStripMenuItemReadFromRadio_Click);
+            // 
+            // toolStripMenuItemWriteToRadio
+            // 
+            this.toolStripMenuItemWriteToRadio.Name = "toolStripMenuItemWriteToRadio";
+            this.toolStripMenuItemWriteToRadio.Size = new System.Drawing.Size(180, 22);
+            this.toolStripMenuItemWriteToRadio.Text = "&Write to Radio";
+            this.toolStripMenuItemWriteToRadio.Click += new System.EventHandler(this.toolStripMenuItemWriteToRadio_Click);
             // 
             // splitContainerMain
             // 
@@ -176,6 +214,10 @@ namespace SOLSAVO
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemSaveAs;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemPrintOption;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemExit;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemCommunication;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemCOMPort;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemReadFromRadio;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemWriteToRadio;
         private System.Windows.Forms.SplitContainer splitContainerMain;
         private System.Windows.Forms.TreeView treeViewMenu;
         private System.Windows.Forms.Panel panelPage;

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.IO.Ports;
 using System.Windows.Forms;
 
 namespace SOLSAVO
@@ -337,6 +338,78 @@ namespace SOLSAVO
         private void toolStripMenuItemExit_Click(object sender, EventArgs e)
         {
             Close();
+        }
+
+        #endregion
+
+        #region 無線機との通信
+
+        // 使えるCOMポートを並べ、設定中のポートにチェックを付ける
+        private void toolStripMenuItemCOMPort_DropDownOpening(object sender, EventArgs e)
+        {
+            string current = YCE19Utility.GetRegistoryData(YCE19Utility.RegistoryDataType.COMPort) as string;
+            toolStripMenuItemCOMPort.DropDownItems.Clear();
+            foreach (string port in SerialPort.GetPortNames())
+            {
+                ToolStripMenuItem item = new ToolStripMenuItem(port);
+                item.Checked = port == current;
+                item.Click += (s, a) => YCE19Utility.SetRegistoryData(YCE19Utility.RegistoryDataType.COMPort, port);
+                toolStripMenuItemCOMPort.DropDownItems.Add(item);
+            }
+        }
+
+        /// <summary>
+        /// 無線機から読み込んで表示する
+        /// </summary>
+        internal void ReadFromRadio()
+        {
+            using (FormReadFromRadio form = new FormReadFromRadio(YCE19Utility.ReadMode.Normal, YCE19Utility.GetDataManager()))
+            {
+                if (!form.Init(true))
+                {
+                    MessageBox.Show(YCE19Resources.Dialog01_14, YCE19Resources.CaptionReadFromRadio, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                }
+                else if (form.ShowDialog(this) == DialogResult.OK)
+                {
+                    YCE19Utility.SetDataManager(form.GetDataManager());
+                    updateAll();
+                    FilePathReset();
+                }
+            }
+        }
+
+        /// <summary>
+        /// 表示中のデータを無線機に書き込む
+        /// </summary>
+        internal void WriteToRadio()
+        {
+            using (FormProgramToRadio form = new FormProgramToRadio(YCE19Utility.WriteMode.Normal))
+            {
+                if (!form.Init(true, true))
+                {
+                    MessageBox.Show(YCE19Resources.Dialog01_14, YCE19Resources.CaptionProgramToRadio, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                }
+                else
+                {
+                    form.ShowDialog(this);
+                }
+            }
+        }
+
+        private void toolStripMenuItemReadFromRadio_Click(object sender, EventArgs e)
+        {
+            if (checkCurrentPage())
+            {
+                ReadFromRadio();
+            }
+        }
+
+        private void toolStripMenuItemWriteToRadio_Click(object sender, EventArgs e)
+        {
+            if (checkCurrentPage())
+            {
+                WriteToRadio();
+            }
         }
 
         #endregion

@@ -73,27 +73,30 @@ namespace SOLSAVO.Tests
         }
 
         [Fact]
-        public void ReadGivesTheRadiosImageAndWriteStoresTheChangedOne()
+        public void ReadShowsTheRadiosSettingsAndWriteStoresTheChangedOne()
         {
             byte[] radioImage = defaultImage();
+            System.Text.Encoding.ASCII.GetBytes("RDIO").CopyTo(radioImage, 115); // channel group 1's name
             File.WriteAllBytes(Image, radioImage);
             startRadio();
 
-            FormReadFromRadio read = new FormReadFromRadio(YCE19Utility.ReadMode.Normal, YCE19Utility.GetDataManager());
-            Assert.True(read.Init(false));
-            Assert.Equal(DialogResult.OK, read.ShowDialog());
-            DataManager dm = read.GetDataManager();
-            Assert.True(dm.ReadRadio);
-            Assert.Equal(radioImage, dm.BinaryData);
+            using (MainFrame frame = PagesTests.Start())
+            using (MessageBoxAnswer answer = new MessageBoxAnswer(DialogResult.OK))
+            {
+                frame.ReadFromRadio();
+                DataManager dm = YCE19Utility.GetDataManager();
+                Assert.True(dm.ReadRadio);
+                Assert.Equal(radioImage, dm.BinaryData);
+                Form page = PagesTests.Open(frame, typeof(FormAdvancedSetup).Name);
+                TextBox name = PagesTests.Find<TextBox>(page, "chGroupNameTextBoxAdvancedSetupGroup1");
+                Assert.Equal("RDIO", name.Text);
 
-            YCE19Utility.SetDataManager(dm);
-            int contrast = (int)dm.GetData(DataManager.DataManagerID.Contrast);
-            dm.SetData(DataManager.DataManagerID.Contrast, contrast == 1 ? 2 : 1);
-            FormProgramToRadio write = new FormProgramToRadio(YCE19Utility.WriteMode.Normal);
-            Assert.True(write.Init(false, true));
-            Assert.Equal(DialogResult.OK, write.ShowDialog());
-            Assert.Equal(dm.BinaryData, File.ReadAllBytes(Image));
-            Assert.NotEqual(radioImage, File.ReadAllBytes(Image));
+                name.Text = "SEA1";
+                frame.WriteToRadio();
+                Assert.Equal(dm.BinaryData, File.ReadAllBytes(Image));
+                Assert.Equal("SEA1", System.Text.Encoding.ASCII.GetString(File.ReadAllBytes(Image), 115, 4));
+                Assert.Equal(new[] { YCE19Resources.Dialog00_01, YCE19Resources.Dialog00_01 }, answer.Texts);
+            }
         }
 
         [Fact]
@@ -131,10 +134,16 @@ namespace SOLSAVO.Tests
         [Fact]
         public void NoPortIsReported()
         {
-            YCE19Utility.SetRegistoryData(YCE19Utility.RegistoryDataType.COMPort, "");
-            Assert.False(new FormReadFromRadio(YCE19Utility.ReadMode.Normal, YCE19Utility.GetDataManager()).Init(false));
-            YCE19Utility.SetRegistoryData(YCE19Utility.RegistoryDataType.COMPort, Port);
-            Assert.False(new FormProgramToRadio(YCE19Utility.WriteMode.Normal).Init(false, true));
+            using (MainFrame frame = PagesTests.Start())
+            using (MessageBoxAnswer answer = new MessageBoxAnswer(DialogResult.OK))
+            {
+                YCE19Utility.SetRegistoryData(YCE19Utility.RegistoryDataType.COMPort, "");
+                frame.ReadFromRadio();
+                // A port that is set but does not open.
+                YCE19Utility.SetRegistoryData(YCE19Utility.RegistoryDataType.COMPort, Port);
+                frame.WriteToRadio();
+                Assert.Equal(new[] { YCE19Resources.Dialog01_14, YCE19Resources.Dialog01_14 }, answer.Texts);
+            }
         }
 
         [Fact]
