@@ -49,6 +49,7 @@ namespace SOLSAVO
             formRouteDirectoryEdit.SetDirectoryForm(formRouteDirectory);
 
             TreeNode root = addPage(null, new FormSetupMenu(), "Setup Menu");
+            addPage(root, new FormConfiguration(), "Configuration");
             TreeNode advanced = addPage(root, new FormAdvancedSetup(), "Advanced Setup");
             addPage(advanced, new FormAdvancedDSCSetup(), "Advanced DSC Setup");
             addPage(root, new FormGPSSetup(), "GPS Setup");

@@ -73,6 +73,27 @@ namespace SOLSAVO.Tests
         }
 
         [Fact]
+        public void EmptiedSoftKeyGroupIsNoLongerRemembered()
+        {
+            using (MainFrame frame = Start())
+            {
+                DataManager dataManager = YCE19Utility.GetDataManager();
+                dataManager.SetData(DataManager.DataManagerID.SoftKeyGroup1_1, 1);
+                dataManager.SetData(DataManager.DataManagerID.SoftKeyGroup1_2, 2);
+                dataManager.SetData(DataManager.DataManagerID.SoftKeyGroup1_3, 0);
+                dataManager.SetData(DataManager.DataManagerID.LastSoftKeyGroup, 1);
+                Form page = Open(frame, typeof(FormConfiguration).Name);
+
+                Find<ComboBox>(page, "comboBoxConfigurationKeyGroup1_1").SelectedValue = 0;
+                Assert.Equal(0, dataManager.GetData(DataManager.DataManagerID.SoftKeyGroup1_1));
+                Assert.Equal(1, dataManager.GetData(DataManager.DataManagerID.LastSoftKeyGroup));
+
+                Find<ComboBox>(page, "comboBoxConfigurationKeyGroup1_2").SelectedValue = 0;
+                Assert.Equal(0, dataManager.GetData(DataManager.DataManagerID.LastSoftKeyGroup));
+            }
+        }
+
+        [Fact]
         public void UnusableGroupLeavesTheTreeAndMovesTheStandbyGroupToTheDestinationDefault()
         {
             using (MainFrame frame = Start())

@@ -112,23 +112,6 @@ namespace SOLSAVO.Tests
             Assert.All(entries.Where(id => Sections.Any(s => inSection(id, s.Value))), id => Assert.False(inSection(id, FactoryKeeps), id.ToString()));
         }
 
-        // The edition's default image, installed the way the start does it.
-        private static byte[] installDefaultData()
-        {
-            DataManager dm = new DataManager(YCE19Utility.StartupMode.YCE19);
-            byte[] image = new byte[YCE19Utility.MemoryMapSize];
-            using (Stream stream = YCE19Utility.GetIniFileStream("USA", 0))
-            {
-                stream.Read(image, 0, image.Length);
-            }
-            dm.SetMemory(0, image);
-            uint address;
-            Assert.True(dm.CheckMemory(out address));
-            dm.CurrentDestination = "USA";
-            YCE19Utility.SetDataManager(dm);
-            return image;
-        }
-
         // Changes a setting in the Configuration section, one in DSC and the serial number.
         private static byte[] change(DataManager dm)
         {
@@ -168,15 +151,11 @@ namespace SOLSAVO.Tests
             return texts;
         }
 
-        // Presses a reset button's action on the Configuration page hosted in the main window.
-        private static List<string> reset(YCE19Utility.RESET_MODE mode)
+        // Presses a reset button of the Configuration page in the main window.
+        private static List<string> reset(MainFrame frame, string button)
         {
-            using (MainFrame frame = new MainFrame())
-            using (FormConfiguration page = new FormConfiguration() { TopLevel = false })
-            {
-                frame.Controls.Add(page);
-                return runAnswering(page, () => typeof(FormConfiguration).GetMethod("reset", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { mode }));
-            }
+            Form page = PagesTests.Open(frame, typeof(FormConfiguration).Name);
+            return runAnswering(page, () => PagesTests.Find<Button>(page, button).PerformClick());
         }
 
         private static byte[] expected(byte[] map, byte[] defaults, byte[] before)
@@ -188,32 +167,38 @@ namespace SOLSAVO.Tests
         public void ConfigurationResetWithoutAPortRestoresOnlyItsSectionInTheTool()
         {
             YCE19Utility.SetRegistoryData(YCE19Utility.RegistoryDataType.COMPort, "");
-            byte[] defaults = installDefaultData();
-            byte[] before = change(YCE19Utility.GetDataManager());
+            using (MainFrame frame = PagesTests.Start())
+            {
+                byte[] defaults = (byte[])YCE19Utility.GetDataManager().BinaryData.Clone();
+                byte[] before = change(YCE19Utility.GetDataManager());
 
-            Assert.Equal(new[] { YCE19Resources.Dialog02_14, YCE19Resources.Dialog00_25 }, reset(YCE19Utility.RESET_MODE.CONFIGURATION));
-            byte[] after = YCE19Utility.GetDataManager().BinaryData;
-            Assert.Equal(expected(YCE19Resources.ConfigurationReset, defaults, before), after);
-            Assert.NotEqual(defaults, after);
+                Assert.Equal(new[] { YCE19Resources.Dialog02_18, YCE19Resources.Dialog02_14, YCE19Resources.Dialog00_25 }, reset(frame, "buttonConfigurationResetConfiguration"));
+                byte[] after = YCE19Utility.GetDataManager().BinaryData;
+                Assert.Equal(expected(YCE19Resources.ConfigurationReset, defaults, before), after);
+                Assert.NotEqual(defaults, after);
+            }
         }
 
         [Fact]
         public void FactoryResetThroughTheStandInRebuildsTheRadiosImageAndErasesTheLogger()
         {
-            byte[] defaults = installDefaultData();
-            DataManager radio = new DataManager(YCE19Utility.StartupMode.YCE19);
-            radio.SetMemory(0, defaults);
-            byte[] before = change(radio);
-            File.WriteAllBytes(Image, before);
-            startRadio();
+            using (MainFrame frame = PagesTests.Start())
+            {
+                byte[] defaults = (byte[])YCE19Utility.GetDataManager().BinaryData.Clone();
+                DataManager radio = new DataManager(YCE19Utility.StartupMode.YCE19);
+                radio.SetMemory(0, defaults);
+                byte[] before = change(radio);
+                File.WriteAllBytes(Image, before);
+                startRadio();
 
-            Assert.Equal(new[] { YCE19Resources.Dialog00_01 }, reset(YCE19Utility.RESET_MODE.FACTORY));
-            // Read, rebuilt from the radio's image (its serial number is kept), written, logger erased.
-            byte[] rebuilt = expected(YCE19Resources.FactoryReset, defaults, before);
-            Assert.Equal(rebuilt, YCE19Utility.GetDataManager().BinaryData);
-            Assert.Equal(rebuilt, File.ReadAllBytes(Image));
-            Assert.Equal(before.Skip(624).Take(8), rebuilt.Skip(624).Take(8));
-            Assert.Equal(0, new FileInfo(Image + ".logger").Length);
+                Assert.Equal(new[] { YCE19Resources.Dialog02_10, YCE19Resources.Dialog00_01 }, reset(frame, "buttonConfigurationResetFactory"));
+                // Read, rebuilt from the radio's image (its serial number is kept), written, logger erased.
+                byte[] rebuilt = expected(YCE19Resources.FactoryReset, defaults, before);
+                Assert.Equal(rebuilt, YCE19Utility.GetDataManager().BinaryData);
+                Assert.Equal(rebuilt, File.ReadAllBytes(Image));
+                Assert.Equal(before.Skip(624).Take(8), rebuilt.Skip(624).Take(8));
+                Assert.Equal(0, new FileInfo(Image + ".logger").Length);
+            }
         }
 
         // The records of the stand-in's logger memory as (latitude, longitude).
