@@ -316,10 +316,10 @@ namespace SOLSAVO
                 { DataManagerID.ChannelGroup1ALL,                           new MemoryMapTableData(DataManagerConvType.ListChannelGroup1ALL,    0,      0,      checkChannelGroupALL) },
                 { DataManagerID.ChannelGroup1EnableBit,                     new MemoryMapTableData(DataManagerConvType.ChannelEnableBit,        288,    FMDATA_NAME_SIZE,       checkChannelEnableBit) },
                 { DataManagerID.ChannelGroup1Data,                          new MemoryMapTableData(DataManagerConvType.ChannelData,             1792,   384,    checkChannelTXPO) },
-                { DataManagerID.ChannelGroup2ALL,                           new MemoryMapTableData(DataManagerConvType.ListChannelGroup1ALL,    0,      0,      checkChannelGroupALL) },
+                { DataManagerID.ChannelGroup2ALL,                           new MemoryMapTableData(DataManagerConvType.ListChannelGroup2ALL,    0,      0,      checkChannelGroupALL) },
                 { DataManagerID.ChannelGroup2EnableBit,                     new MemoryMapTableData(DataManagerConvType.ChannelEnableBit,        320,    FMDATA_NAME_SIZE,       checkChannelEnableBit) },
                 { DataManagerID.ChannelGroup2Data,                          new MemoryMapTableData(DataManagerConvType.ChannelData,             2304,   384,    checkChannelTXPO) },
-                { DataManagerID.ChannelGroup3ALL,                           new MemoryMapTableData(DataManagerConvType.ListChannelGroup1ALL,    0,      0,      checkChannelGroupALL) },
+                { DataManagerID.ChannelGroup3ALL,                           new MemoryMapTableData(DataManagerConvType.ListChannelGroup3ALL,    0,      0,      checkChannelGroupALL) },
                 { DataManagerID.ChannelGroup3EnableBit,                     new MemoryMapTableData(DataManagerConvType.ChannelEnableBit,        352,    FMDATA_NAME_SIZE,       checkChannelEnableBit) },
                 { DataManagerID.ChannelGroup3Data,                          new MemoryMapTableData(DataManagerConvType.ChannelData,             2816,   384,    checkChannelTXPO) },
 

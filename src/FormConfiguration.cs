@@ -936,9 +936,6 @@ namespace SOLSAVO {
                     dr = frr.ShowDialog();
                     if (dr == System.Windows.Forms.DialogResult.OK) {
                         DataManager dataManager = frr.GetDataManager();
-                        // The rebuild keeps the radio's bytes outside the section, so the image read
-                        // becomes the current data.
-                        YCE19Utility.SetDataManager(dataManager);
                         // The region comes from the image just read from the radio, not from the
                         // data held before the read.
                         int regionCode = (int)dataManager.GetData(DataManager.DataManagerID.Region);

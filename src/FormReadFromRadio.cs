@@ -19,7 +19,7 @@ namespace SOLSAVO
 
         private YCE19Utility.ReadMode _mode;
         private AfterMethod _afterMethod;
-        // 読込みの基になるデータ(ATISCodeではこれに読込み結果を入れる)
+        // 読込みの基になるデータ(ATISCodeではATISコード、Resetではイメージ全体をこれに入れる)
         private DataManager _dataManager;
         // 読込んだデータ
         private DataManager _readDataManager;
@@ -109,7 +109,8 @@ namespace SOLSAVO
         }
 
         /// <summary>
-        /// イメージを読み、検査する。ATISCodeではATISコードとその登録数を基のデータに入れる。
+        /// イメージを読み、検査する。ATISCodeではATISコードとその登録数を、Resetでは(リセットしない部分を
+        /// 無線機の値のままにするため)イメージ全体を基のデータに入れる。
         /// </summary>
         /// <returns>失敗時のメッセージ、成功時はnull</returns>
         internal string readImage()
@@ -148,6 +149,10 @@ namespace SOLSAVO
                 _dataManager.SetData(DataManager.DataManagerID.ATISCode, dm.GetData(DataManager.DataManagerID.ATISCode));
                 _dataManager.SetData(DataManager.DataManagerID.ATISCodeRegistrationCount, dm.GetData(DataManager.DataManagerID.ATISCodeRegistrationCount));
                 _dataManager.SetData(DataManager.DataManagerID.ATISCodeUnregistrationCount, dm.GetData(DataManager.DataManagerID.ATISCodeUnregistrationCount));
+            }
+            else if (_mode == YCE19Utility.ReadMode.Reset)
+            {
+                _dataManager.SetMemory(0, image);
             }
             _readDataManager = dm;
             return null;

@@ -308,12 +308,12 @@ namespace SOLSAVO
 
         /// <summary>
         /// ルートの経由点数。ルート1件32byte(名前16byte + 経由点の航路点番号16byte、255 = 空き)で、
-        /// RouteDirectory(5760byte)に180件。
+        /// 航路点ディレクトリの手前まで128件。
         /// </summary>
         internal const int MaxRouteDirectoryMemberCount = 16;
         /// <summary>
-        /// GMグループのメンバー数。グループ1件64byte(名前16byte + グループMMSI 5byte + メンバーMMSI 5byte×8 + 予備3byte)で、
-        /// GMGroupDirectory(639byte)に10件。
+        /// GMグループのメンバー数。グループ1件57byte(名前12byte + グループMMSI 5byte + メンバーMMSI 5byte×8)で、
+        /// GMGroupDirectory(639byte)に11件。
         /// </summary>
         internal const int MaxGMGroupDirectoryMemberCount = 8;
         /// <summary>FMプリセットの最大数(16byte×20件)</summary>
