@@ -100,6 +100,47 @@ namespace SOLSAVO.Tests
         }
 
         [Fact]
+        public void WriteWithANewATISCodeRegistersItThroughTheRegistrationStep()
+        {
+            File.WriteAllBytes(Image, defaultImage());
+            startRadio();
+            using (MainFrame frame = PagesTests.Start())
+            using (MessageBoxAnswer answer = new MessageBoxAnswer(DialogResult.OK))
+            using (System.Windows.Forms.Timer registration = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                string shown = null;
+                // The user answers Yes, and closes the step with OK once it shows the result.
+                registration.Tick += (s, e) =>
+                {
+                    foreach (FormRegisterATISCode form in Application.OpenForms.OfType<FormRegisterATISCode>().ToList())
+                    {
+                        Button yes = PagesTests.Find<Button>(form, "buttonRegisterATISCodeYes");
+                        Button ok = PagesTests.Find<Button>(form, "buttonRegisterATISCodeOk");
+                        if (ok.Visible)
+                        {
+                            shown = PagesTests.Find<Label>(form, "labelRegisterATISCodeMessage1").Text;
+                            ok.PerformClick();
+                        }
+                        else if (yes.Visible && yes.Tag == null)
+                        {
+                            yes.Tag = "pressed";
+                            yes.PerformClick();
+                        }
+                    }
+                };
+                registration.Start();
+                DataManager dm = YCE19Utility.GetDataManager();
+                dm.SetData(DataManager.DataManagerID.ATISEnable, 1);
+                dm.SetData(DataManager.DataManagerID.ATISCode, "9123456789");
+
+                frame.WriteToRadio();
+                Assert.Equal(YCE19Resources.Dialog06_02_03, shown);
+                Assert.Equal("9123456789", ((string)dm.GetData(DataManager.DataManagerID.ATISCode)));
+                Assert.Equal(dm.BinaryData.Skip(182).Take(5), File.ReadAllBytes(Image).Skip(182).Take(5));
+            }
+        }
+
+        [Fact]
         public void DamagedImageIsRefused()
         {
             byte[] radioImage = defaultImage();
