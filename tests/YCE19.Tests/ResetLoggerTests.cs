@@ -41,19 +41,6 @@ namespace SOLSAVO.Tests
             Directory.Delete(_dir, true);
         }
 
-        private static string Root
-        {
-            get
-            {
-                string dir = AppDomain.CurrentDomain.BaseDirectory;
-                while (!File.Exists(Path.Combine(dir, "stubs", "start-radio.sh")))
-                {
-                    dir = Path.GetDirectoryName(dir.TrimEnd('/'));
-                }
-                return dir;
-            }
-        }
-
         private string Image => Path.Combine(_dir, "radio.bin");
 
         // Starts the stand-in with the USA image and its logger memory, and makes its pty the COM port.
@@ -61,7 +48,7 @@ namespace SOLSAVO.Tests
         {
             string port = Path.Combine(_dir, "tty");
             YCE19Utility.SetRegistoryData(YCE19Utility.RegistoryDataType.COMPort, port);
-            ProcessStartInfo info = new ProcessStartInfo("sh", Path.Combine(Root, "stubs", "start-radio.sh") + " " + Image + " " + port);
+            ProcessStartInfo info = new ProcessStartInfo("sh", Path.Combine(SerialTests.Root, "stubs", "start-radio.sh") + " " + Image + " " + port);
             info.UseShellExecute = false;
             info.RedirectStandardOutput = true;
             _radio = Process.Start(info);
@@ -204,7 +191,7 @@ namespace SOLSAVO.Tests
         // The records of the stand-in's logger memory as (latitude, longitude).
         private static List<double[]> standInPositions()
         {
-            string memory = string.Concat(File.ReadAllLines(Path.Combine(Root, "stubs", "logger.hex")).Where(l => !l.StartsWith("#")));
+            string memory = string.Concat(File.ReadAllLines(Path.Combine(SerialTests.Root, "stubs", "logger.hex")).Where(l => !l.StartsWith("#")));
             List<double[]> positions = new List<double[]>();
             for (int offset = 128; offset + 40 <= memory.Length; offset += 40)
             {

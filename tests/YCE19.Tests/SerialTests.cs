@@ -18,7 +18,7 @@ namespace SOLSAVO.Tests
         private readonly object _savedPort = YCE19Utility.GetRegistoryData(YCE19Utility.RegistoryDataType.COMPort);
         private Process _radio;
 
-        private static string Root
+        internal static string Root
         {
             get
             {
