@@ -40,7 +40,6 @@ namespace SOLSAVO
             InitializeComponent();
             YCE19Utility.MainFrame = this;
 
-
             FormFMSetup formFMSetup = new FormFMSetup();
             FormFMSetupEdit formFMSetupEdit = new FormFMSetupEdit();
             formFMSetupEdit.SetDirectoryForm(formFMSetup);
@@ -495,14 +494,6 @@ namespace SOLSAVO
         internal void SetStatusBarText(string text)
         {
             toolStripStatusLabelMessage.Text = text;
-        }
-
-        /// <summary>
-        /// ステータスバーの表示内容
-        /// </summary>
-        internal string StatusBarText
-        {
-            get { return toolStripStatusLabelMessage.Text; }
         }
 
         #endregion

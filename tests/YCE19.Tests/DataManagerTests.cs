@@ -8,7 +8,7 @@ namespace SOLSAVO.Tests
     public class DataManagerTests
     {
         // The default image of a destination, as the program loads it at start.
-        private static DataManager load(string destination)
+        internal static DataManager load(string destination)
         {
             DataManager dm = new DataManager(YCE19Utility.StartupMode.YCE19);
             using (Stream s = YCE19Utility.GetIniFileStream(destination, 0))

@@ -6,19 +6,6 @@ namespace SOLSAVO.Tests
 {
     public class FMRouteTests
     {
-        // The edition's default image, as the program loads it at start.
-        private static DataManager LoadDefault()
-        {
-            DataManager dm = new DataManager(YCE19Utility.StartupMode.YCE19);
-            using (System.IO.Stream stream = YCE19Utility.GetIniFileStream("USA", 0))
-            {
-                byte[] image = new byte[YCE19Utility.MemoryMapSize];
-                stream.Read(image, 0, image.Length);
-                dm.SetMemory(0, image);
-            }
-            return dm;
-        }
-
         private static void AddPreset(DataManager dm, int index, string freq)
         {
             dm.SetFMData(new FMData { Index = index, Frequency = freq, NAME = "ST" + index, Enable = 1 });
@@ -33,7 +20,7 @@ namespace SOLSAVO.Tests
             Assert.False(YCE19Utility.CheckFMBand("108050"));
             Assert.False(YCE19Utility.CheckFMBand("0891")); // mask not filled
 
-            DataManager dm = LoadDefault();
+            DataManager dm = DataManagerTests.load("USA");
             AddPreset(dm, 0, "089100");
             Assert.False(dm.chkFMDataListFreq("089100", 1));
             Assert.True(dm.chkFMDataListFreq("089100", 0));
@@ -43,7 +30,7 @@ namespace SOLSAVO.Tests
         [Fact]
         public void SortPacksPresetsByFrequencyAndKeepsTheLastPresetOnItsStation()
         {
-            DataManager dm = LoadDefault();
+            DataManager dm = DataManagerTests.load("USA");
             AddPreset(dm, 0, "101000");
             AddPreset(dm, 3, "089100");
             AddPreset(dm, 5, "095000");
@@ -64,7 +51,7 @@ namespace SOLSAVO.Tests
         [Fact]
         public void NoNewPresetOrRouteWhenAllSlotsAreUsed()
         {
-            DataManager dm = LoadDefault();
+            DataManager dm = DataManagerTests.load("USA");
             for (int i = 0; i < YCE19Utility.MaxFMDataCount; ++i)
             {
                 AddPreset(dm, i, (88000 + i * 100).ToString("D6"));
@@ -84,7 +71,7 @@ namespace SOLSAVO.Tests
         [Fact]
         public void RouteSlotsKeep255AsEmptyAndRoutesAreSortedByName()
         {
-            DataManager dm = LoadDefault();
+            DataManager dm = DataManagerTests.load("USA");
             dm.SetData(DataManager.DataManagerID.WaypointDirectory, new List<WaypointData>
             {
                 new WaypointData { Number = 3, WPTName = "HARBOUR" },

@@ -153,7 +153,7 @@ namespace SOLSAVO.Tests
                 frame.Activate();
                 Find<CheckBox>(page, "checkBoxAdvancedSetupGroup2").Focus();
                 Application.DoEvents();
-                Assert.Equal(YCE19Resources.Status02, frame.StatusBarText);
+                Assert.Equal(YCE19Resources.Status02, Find<StatusStrip>(frame, "statusStripMain").Items[0].Text);
             }
         }
 

@@ -48,14 +48,7 @@ namespace SOLSAVO.Tests
         {
             string port = Path.Combine(_dir, "tty");
             YCE19Utility.SetRegistoryData(YCE19Utility.RegistoryDataType.COMPort, port);
-            ProcessStartInfo info = new ProcessStartInfo("sh", Path.Combine(SerialTests.Root, "stubs", "start-radio.sh") + " " + Image + " " + port);
-            info.UseShellExecute = false;
-            info.RedirectStandardOutput = true;
-            _radio = Process.Start(info);
-            for (int i = 0; i < 50 && !File.Exists(port); i++)
-            {
-                Thread.Sleep(100);
-            }
+            _radio = SerialTests.StartRadio(Image, port);
         }
 
         // Each section's memory-map entries; a name ending in '*' stands for every ID that starts with it.
@@ -112,26 +105,18 @@ namespace SOLSAVO.Tests
         // every message box with Yes and waits until the owner's wait cursor is gone. Returns the texts.
         private static List<string> runAnswering(Form owner, Action action)
         {
-            List<string> texts = new List<string>();
+            List<string> texts;
             SynchronizationContext saved = SynchronizationContext.Current;
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer() { Interval = 50 })
+            using (MessageBoxAnswer answer = new MessageBoxAnswer(DialogResult.Yes))
             {
-                timer.Tick += (sender, e) =>
-                {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                    {
-                        texts.Add((string)form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form));
-                        form.DialogResult = DialogResult.Yes;
-                    }
-                };
-                timer.Start();
                 action();
                 for (int i = 0; i < 300 && owner.Cursor != Cursors.Default; i++)
                 {
                     Application.DoEvents();
                     Thread.Sleep(20);
                 }
+                texts = answer.Texts;
             }
             SynchronizationContext.SetSynchronizationContext(saved);
             Assert.Equal(Cursors.Default, owner.Cursor);

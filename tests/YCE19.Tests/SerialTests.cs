@@ -55,16 +55,28 @@ namespace SOLSAVO.Tests
         // Starts socat on Port, with the stand-in or, for a silent radio, a capture of what is sent.
         private void startRadio(string silentCapture = null)
         {
-            ProcessStartInfo info = silentCapture == null
-                ? new ProcessStartInfo("sh", Path.Combine(Root, "stubs", "start-radio.sh") + " " + Image + " " + Port)
-                : new ProcessStartInfo("socat", "pty,link=" + Port + ",raw,echo=0 SYSTEM:'cat >" + silentCapture + "'");
+            _radio = silentCapture == null
+                ? StartRadio(Image, Port)
+                : Start(new ProcessStartInfo("socat", "pty,link=" + Port + ",raw,echo=0 SYSTEM:'cat >" + silentCapture + "'"), Port);
+        }
+
+        // The stand-in on port with its image file (stubs/start-radio.sh).
+        internal static Process StartRadio(string image, string port)
+        {
+            return Start(new ProcessStartInfo("sh", Path.Combine(Root, "stubs", "start-radio.sh") + " " + image + " " + port), port);
+        }
+
+        // Starts the process and waits until its pty is there.
+        private static Process Start(ProcessStartInfo info, string port)
+        {
             info.UseShellExecute = false;
             info.RedirectStandardOutput = true;
-            _radio = Process.Start(info);
-            for (int i = 0; i < 50 && !File.Exists(Port); i++)
+            Process process = Process.Start(info);
+            for (int i = 0; i < 50 && !File.Exists(port); i++)
             {
                 Thread.Sleep(100);
             }
+            return process;
         }
 
         private static byte[] defaultImage()
