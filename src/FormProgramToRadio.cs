@@ -161,6 +161,8 @@ namespace SOLSAVO
             FormRegisterATISCode frm = new FormRegisterATISCode(new Register(register));
             frm.ShowDialog(this);
             _afterWrite = null;
+            // 確認の読込みで入った無線機のATISコードを、登録の結果によらず書出し前のイメージに戻す
+            YCE19Utility.GetDataManager().SetMemory(0, _image);
             // 書出し中に閉じられた時は、書出しの終了で閉じる
             if (_thread == null || _finished)
             {
@@ -181,11 +183,6 @@ namespace SOLSAVO
             _serialManager.Close();
             if (_afterWrite != null)
             {
-                // 確認の読込みで入った無線機のATISコードを、書いたイメージに戻す
-                if (_message == null)
-                {
-                    YCE19Utility.GetDataManager().SetMemory(0, _image);
-                }
                 _afterWrite(_message == null, _message);
                 return;
             }

@@ -92,7 +92,7 @@ namespace SOLSAVO
             return string.Format(_result == LogManager.LogResult.Retry ? YCE19Resources.Dialog00_04 : YCE19Resources.Dialog00_12, command);
         }
 
-        // 受信スレッドで発生する
+        // 受信スレッドで発生する。判定結果は進捗を知らせてから入れる(End を見た request が先に戻らないように)
         private void _serialManager_LoggerReceived(byte[] data)
         {
             if (_currentCommand == SerialManager.SendCommand.LogStatus)
@@ -101,11 +101,12 @@ namespace SOLSAVO
             }
             else
             {
-                _result = LogData.Add(data);
+                LogManager.LogResult result = LogData.Add(data);
                 if (_progress != null)
                 {
                     _progress(LogData.GetProgress());
                 }
+                _result = result;
             }
             _receivedEvent.Set();
         }

@@ -111,17 +111,13 @@ namespace SOLSAVO.Tests
             }
         }
 
-        [Fact]
-        public void WriteWithANewATISCodeRegistersItThroughTheRegistrationStep()
+        // Writes through the registration step: the user answers Yes, and closes the step with OK
+        // once it shows the result, which is returned.
+        private static string WriteAnsweringTheRegistration(MainFrame frame)
         {
-            File.WriteAllBytes(Image, defaultImage());
-            startRadio();
-            using (MainFrame frame = PagesTests.Start())
-            using (MessageBoxAnswer answer = new MessageBoxAnswer(DialogResult.OK))
+            string shown = null;
             using (System.Windows.Forms.Timer registration = new System.Windows.Forms.Timer { Interval = 100 })
             {
-                string shown = null;
-                // The user answers Yes, and closes the step with OK once it shows the result.
                 registration.Tick += (s, e) =>
                 {
                     foreach (FormRegisterATISCode form in Application.OpenForms.OfType<FormRegisterATISCode>().ToList())
@@ -141,14 +137,48 @@ namespace SOLSAVO.Tests
                     }
                 };
                 registration.Start();
+                frame.WriteToRadio();
+            }
+            return shown;
+        }
+
+        [Fact]
+        public void WriteWithANewATISCodeRegistersItThroughTheRegistrationStep()
+        {
+            File.WriteAllBytes(Image, defaultImage());
+            startRadio();
+            using (MainFrame frame = PagesTests.Start())
+            using (MessageBoxAnswer answer = new MessageBoxAnswer(DialogResult.OK))
+            {
                 DataManager dm = YCE19Utility.GetDataManager();
                 dm.SetData(DataManager.DataManagerID.ATISEnable, 1);
                 dm.SetData(DataManager.DataManagerID.ATISCode, "9123456789");
 
-                frame.WriteToRadio();
-                Assert.Equal(YCE19Resources.Dialog06_02_03, shown);
+                Assert.Equal(YCE19Resources.Dialog06_02_03, WriteAnsweringTheRegistration(frame));
                 Assert.Equal("9123456789", ((string)dm.GetData(DataManager.DataManagerID.ATISCode)));
                 Assert.Equal(dm.BinaryData.Skip(182).Take(5), File.ReadAllBytes(Image).Skip(182).Take(5));
+            }
+        }
+
+        [Fact]
+        public void RegistrationRefusedByTheRadioWritesNothingAndKeepsTheImage()
+        {
+            byte[] radioImage = defaultImage();
+            radioImage[162] = 1; // ATIS on, with another code registered once and never unregistered
+            new byte[] { 0x91, 0x11, 0x11, 0x11, 0x11, 1 }.CopyTo(radioImage, 182);
+            File.WriteAllBytes(Image, radioImage);
+            startRadio();
+            using (MainFrame frame = PagesTests.Start())
+            using (MessageBoxAnswer answer = new MessageBoxAnswer(DialogResult.OK))
+            {
+                DataManager dm = YCE19Utility.GetDataManager();
+                dm.SetData(DataManager.DataManagerID.ATISEnable, 1);
+                dm.SetData(DataManager.DataManagerID.ATISCode, "9234567890");
+                byte[] before = (byte[])dm.BinaryData.Clone();
+
+                Assert.Equal(YCE19Resources.Dialog06_02_04, WriteAnsweringTheRegistration(frame));
+                Assert.Equal(before, YCE19Utility.GetDataManager().BinaryData);
+                Assert.Equal(radioImage, File.ReadAllBytes(Image));
             }
         }
 
