@@ -111,11 +111,14 @@ namespace SOLSAVO.Tests
             }
         }
 
-        // Writes through the registration step: the user answers Yes, and closes the step with OK
-        // once it shows the result, which is returned.
-        private static string WriteAnsweringTheRegistration(MainFrame frame)
+        // Starts the program, sets ATIS on with the code and writes through the registration step:
+        // the user answers Yes, and closes the step with OK once it shows the result, which is
+        // returned with the program's image as it was before the write.
+        private static string WriteAnsweringTheRegistration(string atisCode, out byte[] before)
         {
             string shown = null;
+            using (MainFrame frame = PagesTests.Start())
+            using (MessageBoxAnswer answer = new MessageBoxAnswer(DialogResult.OK))
             using (System.Windows.Forms.Timer registration = new System.Windows.Forms.Timer { Interval = 100 })
             {
                 registration.Tick += (s, e) =>
@@ -137,6 +140,10 @@ namespace SOLSAVO.Tests
                     }
                 };
                 registration.Start();
+                DataManager dm = YCE19Utility.GetDataManager();
+                dm.SetData(DataManager.DataManagerID.ATISEnable, 1);
+                dm.SetData(DataManager.DataManagerID.ATISCode, atisCode);
+                before = (byte[])dm.BinaryData.Clone();
                 frame.WriteToRadio();
             }
             return shown;
@@ -147,17 +154,11 @@ namespace SOLSAVO.Tests
         {
             File.WriteAllBytes(Image, defaultImage());
             startRadio();
-            using (MainFrame frame = PagesTests.Start())
-            using (MessageBoxAnswer answer = new MessageBoxAnswer(DialogResult.OK))
-            {
-                DataManager dm = YCE19Utility.GetDataManager();
-                dm.SetData(DataManager.DataManagerID.ATISEnable, 1);
-                dm.SetData(DataManager.DataManagerID.ATISCode, "9123456789");
-
-                Assert.Equal(YCE19Resources.Dialog06_02_03, WriteAnsweringTheRegistration(frame));
-                Assert.Equal("9123456789", ((string)dm.GetData(DataManager.DataManagerID.ATISCode)));
-                Assert.Equal(dm.BinaryData.Skip(182).Take(5), File.ReadAllBytes(Image).Skip(182).Take(5));
-            }
+            byte[] before;
+            Assert.Equal(YCE19Resources.Dialog06_02_03, WriteAnsweringTheRegistration("9123456789", out before));
+            DataManager dm = YCE19Utility.GetDataManager();
+            Assert.Equal("9123456789", ((string)dm.GetData(DataManager.DataManagerID.ATISCode)));
+            Assert.Equal(dm.BinaryData.Skip(182).Take(5), File.ReadAllBytes(Image).Skip(182).Take(5));
         }
 
         [Fact]
@@ -168,18 +169,10 @@ namespace SOLSAVO.Tests
             new byte[] { 0x91, 0x11, 0x11, 0x11, 0x11, 1 }.CopyTo(radioImage, 182);
             File.WriteAllBytes(Image, radioImage);
             startRadio();
-            using (MainFrame frame = PagesTests.Start())
-            using (MessageBoxAnswer answer = new MessageBoxAnswer(DialogResult.OK))
-            {
-                DataManager dm = YCE19Utility.GetDataManager();
-                dm.SetData(DataManager.DataManagerID.ATISEnable, 1);
-                dm.SetData(DataManager.DataManagerID.ATISCode, "9234567890");
-                byte[] before = (byte[])dm.BinaryData.Clone();
-
-                Assert.Equal(YCE19Resources.Dialog06_02_04, WriteAnsweringTheRegistration(frame));
-                Assert.Equal(before, YCE19Utility.GetDataManager().BinaryData);
-                Assert.Equal(radioImage, File.ReadAllBytes(Image));
-            }
+            byte[] before;
+            Assert.Equal(YCE19Resources.Dialog06_02_04, WriteAnsweringTheRegistration("9234567890", out before));
+            Assert.Equal(before, YCE19Utility.GetDataManager().BinaryData);
+            Assert.Equal(radioImage, File.ReadAllBytes(Image));
         }
 
         [Fact]
