@@ -103,10 +103,23 @@ namespace SOLSAVO
             if (dataGridViewRouteDirectoryEditMember.Rows.Count > 0)
             {
                 dataGridViewRouteDirectoryEditMember.Rows[0].Selected = true;
+                // 先頭行を現在の行にして、先頭から描かせる(Mono は全行が非表示の時に決めた先頭の表示行を保ち、
+                // その前の行を後から表示しても描かない)
+                if (dataGridViewRouteDirectoryEditMember.Rows[0].Visible)
+                {
+                    dataGridViewRouteDirectoryEditMember.CurrentCell = dataGridViewRouteDirectoryEditMember[0, 0];
+                }
             }
 
             updateDisplay();
 
+            base.Refresh();
+        }
+
+        // Mono はダイアログの表示ごとに全フォームを無効・有効にし、基底の OnEnabledChanged が Refresh() で画面を読み直す。
+        // 読み直しは MainFrame.UpdateDisplay で表示する時だけにし、ここでは描き直すだけにする。
+        protected override void OnEnabledChanged(EventArgs e)
+        {
             base.Refresh();
         }
 
@@ -305,12 +318,16 @@ namespace SOLSAVO
 
             updateMemberList();
 
-            //削除後に空になった時対応
-            if (dataGridViewRouteDirectoryEditMember.CurrentRow == null)
+            //削除後に空になった時対応(Mono は非表示になった行を現在の行に残すので、その時も同じにする)
+            if (dataGridViewRouteDirectoryEditMember.CurrentRow == null || !dataGridViewRouteDirectoryEditMember.CurrentRow.Visible)
             {
                 // Select the last visible row, or row 0 when none remain, so the grid keeps a
-                // selection for the button checks that follow.
+                // selection for the button checks that follow. A visible row also becomes current.
                 dataGridViewRouteDirectoryEditMember.Rows[_dispEndRow].Selected = true;
+                if (dataGridViewRouteDirectoryEditMember.Rows[_dispEndRow].Visible)
+                {
+                    dataGridViewRouteDirectoryEditMember.CurrentCell = dataGridViewRouteDirectoryEditMember[0, _dispEndRow];
+                }
             }
 
             //ボタンのEnabled状態を明示的に更新

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using static SOLSAVO.Tests.PagesTests;
@@ -66,7 +67,25 @@ namespace SOLSAVO.Tests
                 Assert.Same(edit, frame.CurrentPage);
                 Assert.Equal(new[] { YCE19Resources.Dialog00_03, YCE19Resources.Dialog00_03 }, answer.Texts);
                 Assert.Single((List<FMData>)YCE19Utility.GetDataManager().GetData(DataManager.DataManagerID.FMDataDirectory));
+
+                // The messages leave what was typed: the frequency alone is corrected.
+                Find<MaskedTextBox>(edit, "frequencyTextBoxFMSetupEditFrequency").Text = "090.000";
+                Click(edit, "buttonFMSetupEditSave");
+                Assert.Equal("SAME", ((List<FMData>)YCE19Utility.GetDataManager().GetData(DataManager.DataManagerID.FMDataDirectory))[1].NAME);
             }
+        }
+
+        // The image's waypoints: HARBOUR (3), BUOY (7) and ROCK (9).
+        private static DataManager SetWaypoints()
+        {
+            DataManager dm = YCE19Utility.GetDataManager();
+            dm.SetData(DataManager.DataManagerID.WaypointDirectory, new List<WaypointData>
+            {
+                new WaypointData { Number = 3, WPTName = "HARBOUR" },
+                new WaypointData { Number = 7, WPTName = "BUOY" },
+                new WaypointData { Number = 9, WPTName = "ROCK" }
+            });
+            return dm;
         }
 
         [Fact]
@@ -74,12 +93,7 @@ namespace SOLSAVO.Tests
         {
             using (MainFrame frame = Start())
             {
-                DataManager dm = YCE19Utility.GetDataManager();
-                dm.SetData(DataManager.DataManagerID.WaypointDirectory, new List<WaypointData>
-                {
-                    new WaypointData { Number = 3, WPTName = "HARBOUR" },
-                    new WaypointData { Number = 7, WPTName = "BUOY" }
-                });
+                DataManager dm = SetWaypoints();
                 Form list = Open(frame, typeof(FormRouteDirectory).Name);
                 Click(list, "buttonRouteDirectoryNEW");
                 Form edit = frame.CurrentPage;
@@ -102,6 +116,35 @@ namespace SOLSAVO.Tests
                 Assert.Equal("HOME", dm.GetRouteData(0).RouteName);
                 uint address;
                 Assert.True(dm.CheckMemory(out address));
+            }
+        }
+
+        [Fact]
+        public void StoredRouteShowsItsMembersAndKeepsThemInOrderAfterDeleteAndUp()
+        {
+            using (MainFrame frame = Start())
+            {
+                DataManager dm = SetWaypoints();
+                RouteData route = dm.GetNewRouteData();
+                route.RouteName = "OUT";
+                route.Enable = true;
+                new[] { 3, 7, 9 }.CopyTo(route.MemberNumberArray, 0);
+                dm.SetRouteDataWithSort(route);
+
+                Form list = Open(frame, typeof(FormRouteDirectory).Name);
+                Find<DataGridView>(list, "dataGridViewRouteDirectory").Rows[0].Selected = true;
+                Click(list, "buttonRouteDirectoryEDIT");
+                Form edit = frame.CurrentPage;
+                DataGridView members = Find<DataGridView>(edit, "dataGridViewRouteDirectoryEditMember");
+                members.Refresh();
+                Assert.True(members.Rows[0].Displayed);
+
+                // The last member is deleted, and the new last one moved up.
+                members.CurrentCell = members[0, 2];
+                Click(edit, "buttonRouteDirectoryEditDelete");
+                Click(edit, "buttonRouteDirectoryEditUp");
+                Click(edit, "buttonRouteDirectoryEditSave");
+                Assert.Equal(new[] { 7, 3, 255 }, dm.GetRouteData(0).MemberNumberArray.Take(3));
             }
         }
     }
