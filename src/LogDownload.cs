@@ -16,6 +16,7 @@ namespace SOLSAVO
         // 受信した文の判定結果と、受信を知らせるイベント
         private volatile LogManager.LogResult _result;
         private AutoResetEvent _receivedEvent = new AutoResetEvent(false);
+        private object _receivedLock = new object();
         private SerialManager.SendCommand _currentCommand;
         private Action<int> _progress;
 
@@ -67,16 +68,20 @@ namespace SOLSAVO
         /// </summary>
         private string request(SerialManager.SendCommand command)
         {
-            _currentCommand = command;
             for (int tryCount = 0; tryCount < YCE19Utility.RetryCount; tryCount++)
             {
-                if (command == SerialManager.SendCommand.LogDump)
+                // 前のコマンドへの遅れた応答(状態の後の $PMTK001,183 など)が、このコマンドの結果にならないようにする
+                lock (_receivedLock)
                 {
-                    // Add は受け取ったデータを足し続けるので、送り直す時は初めからにする
-                    LogData = new LogManager();
+                    _currentCommand = command;
+                    if (command == SerialManager.SendCommand.LogDump)
+                    {
+                        // Add は受け取ったデータを足し続けるので、送り直す時は初めからにする
+                        LogData = new LogManager();
+                    }
+                    _result = LogManager.LogResult.Continue;
+                    _receivedEvent.Reset();
                 }
-                _result = LogManager.LogResult.Continue;
-                _receivedEvent.Reset();
                 if (!_serialManager.SendSerial(command))
                 {
                     continue;
@@ -92,23 +97,25 @@ namespace SOLSAVO
             return string.Format(_result == LogManager.LogResult.Retry ? YCE19Resources.Dialog00_04 : YCE19Resources.Dialog00_12, command);
         }
 
-        // 受信スレッドで発生する。判定結果は進捗を知らせてから入れる(End を見た request が先に戻らないように)
+        // 受信スレッドで発生する
         private void _serialManager_LoggerReceived(byte[] data)
         {
-            if (_currentCommand == SerialManager.SendCommand.LogStatus)
+            lock (_receivedLock)
             {
-                _result = LogData.AddStatus(data);
-            }
-            else
-            {
-                LogManager.LogResult result = LogData.Add(data);
-                if (_progress != null)
+                if (_currentCommand == SerialManager.SendCommand.LogStatus)
                 {
-                    _progress(LogData.GetProgress());
+                    _result = LogData.AddStatus(data);
                 }
-                _result = result;
+                else
+                {
+                    _result = LogData.Add(data);
+                    if (_progress != null)
+                    {
+                        _progress(LogData.GetProgress());
+                    }
+                }
+                _receivedEvent.Set();
             }
-            _receivedEvent.Set();
         }
 
         #endregion
