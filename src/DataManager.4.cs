@@ -90,7 +90,7 @@ namespace SOLSAVO
                 { DataManagerID.LastPresetCHGroup3,                         new MemoryMapTableData(DataManagerConvType.Int,                     596,    1,      checkLastPresetCH) },
 
                 { DataManagerID.CHG1GroupName,                              new MemoryMapTableData(DataManagerConvType.CHGroupName,             115,    4,      checkCHGroupName) },
-                { DataManagerID.CHG1PriorityCH,                             new MemoryMapTableData(DataManagerConvType.Int,                     WAYPOINTDATA_SIZE,     2,      checkPriorityCH) },
+                { DataManagerID.CHG1PriorityCH,                             new MemoryMapTableData(DataManagerConvType.Int,                     32,     2,      checkPriorityCH) },
                 { DataManagerID.CHG1SubCH,                                  new MemoryMapTableData(DataManagerConvType.Int,                     38,     2,      checkSubCH) },
                 { DataManagerID.CHG1PresetCH1,                              new MemoryMapTableData(DataManagerConvType.Int,                     512,    2,      checkPresetCH) },
                 { DataManagerID.CHG1PresetCH2,                              new MemoryMapTableData(DataManagerConvType.Int,                     514,    2,      checkPresetCH) },
@@ -179,7 +179,7 @@ namespace SOLSAVO
                 { DataManagerID.Lamp,                                       new MemoryMapTableData(DataManagerConvType.Int,                     60,     1,      checkLamp) },
                 { DataManagerID.Contrast,                                   new MemoryMapTableData(DataManagerConvType.Int,                     49,     1,      checkContrast) },
                 { DataManagerID.KeyBeep,                                    new MemoryMapTableData(DataManagerConvType.Int,                     50,     1,      checkKeyBeep) },
-                { DataManagerID.BatterySave,                                new MemoryMapTableData(DataManagerConvType.Int,                     GMGROUPDATA_SIZE,    1,      checkBatterySave) },
+                { DataManagerID.BatterySave,                                new MemoryMapTableData(DataManagerConvType.Int,                     57,     1,      checkBatterySave) },
                 { DataManagerID.EmergencyLED,                               new MemoryMapTableData(DataManagerConvType.Int,                     58,     1,      checkEmergencyLED) },
                 { DataManagerID.WaterHazardLED,                             new MemoryMapTableData(DataManagerConvType.Int,                     59,     1,      checkWaterHazardLED) },
                 { DataManagerID.KeyTimer,                                   new MemoryMapTableData(DataManagerConvType.Int,                     97,     1,      checkKeyTimer) },

@@ -927,13 +927,14 @@ namespace SOLSAVO
                     // The group and slot numbers are read back out of the enum name, so the
                     // DataManagerID names must keep the form CHG<g>PresetCH<n>. For CHG2PresetCH3
                     // the character after "CHG" is '2' and the character after the last "CH" is
-                    // '3', giving GroupKey 2 and ChNo 3. Only one character is read for each, and
-                    // a non-digit there makes Convert.ToInt32 throw FormatException.
+                    // '3', giving GroupKey 2 and ChNo 3. One character is read for the group and the
+                    // rest of the name for the slot (CHG1PresetCH10 gives 10), and a non-digit there
+                    // makes Convert.ToInt32 throw FormatException.
                     string key = kvp.Value.ToString();
                     int num1 = key.IndexOf("CHG") + 3;
                     int GroupKey = System.Convert.ToInt32(key[num1].ToString());
                     int num2 = key.LastIndexOf("CH") + 2;
-                    int ChNo = System.Convert.ToInt32(key[num2].ToString());
+                    int ChNo = System.Convert.ToInt32(key.Substring(num2));
 
                     // This stays -1 when GroupKey is not 1 to 3, which skips the reset below.
                     int LastPresetCHKey = -1;
@@ -2243,7 +2244,7 @@ namespace SOLSAVO
             if (value is int)
             {
                 int data = (int)value;
-                if (YCE19Utility.WeatherAlert.ContainsKey(data))
+                if (YCE19Utility.MultiWatch.ContainsKey(data))
                 {
                     return true;
                 }

@@ -35,7 +35,8 @@ namespace SOLSAVO
                 _fmData = dataManager.GetFMData(_FormFMSetup.SelectedDataIndex);
             }
 
-            // If no data comes back, the text boxes keep whatever they showed before.
+            // If no data comes back, the text boxes keep whatever they showed before, and Save
+            // refuses them.
             if (_fmData == null)
             {
                 return;
@@ -132,6 +133,11 @@ namespace SOLSAVO
         {
             //戻り値の初期化
             outputData = null;
+            // The preset is gone when an image without it has been opened or read meanwhile.
+            if (_fmData == null)
+            {
+                return false;
+            }
 
             // Set when either frequency or name differs from the stored preset, and decides
             // whether a new FMData is handed back.
@@ -202,7 +208,7 @@ namespace SOLSAVO
             {
                 // The message depends on the enable state of the preset as loaded, not on the
                 // edited values.
-                if (_fmData.Enable == (int)YCE19Utility.FMDataEnable.ENABLE)
+                if (_fmData != null && _fmData.Enable == (int)YCE19Utility.FMDataEnable.ENABLE)
                 {
                     errMessage = YCE19Resources.Message00_26;
                 }

@@ -1380,6 +1380,7 @@ namespace SOLSAVO
             this.comboBoxGPSSetupMagneticVariation.Size = new System.Drawing.Size(121, 23);
             this.comboBoxGPSSetupMagneticVariation.TabIndex = 11;
             this.comboBoxGPSSetupMagneticVariation.SelectedIndexChanged += new System.EventHandler(this.comboBoxGPSSetupMagneticVariation_SelectedIndexChanged);
+            this.comboBoxGPSSetupMagneticVariation.Enter += new System.EventHandler(this.comboBoxGPSSetupMagneticVariation_Enter);
             // 
             // labelGPSSetupMagneticVariation
             // 

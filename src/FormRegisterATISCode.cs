@@ -60,9 +60,11 @@ namespace SOLSAVO
                 frmRead.Visible = false;
                 frmRead.readFromRadio();
                 frmRead.ShowDialog();
+                frmRead.Dispose();
             }
             else
             {
+                frmRead.Dispose();
                 MessageBox.Show(YCE19Resources.Dialog01_14,
                     YCE19Resources.CaptionATISCodeClear,
                     MessageBoxButtons.OK,
@@ -187,6 +189,7 @@ namespace SOLSAVO
                     message = YCE19Resources.Dialog01_22;
                 }
                 labelRegisterATISCodeMessage1.Text = message;
+                pictureBoxRegisterATISCodeWarning.Image.Dispose();
                 pictureBoxRegisterATISCodeWarning.Image = (Image)SystemIcons.Error.ToBitmap();
 
             }

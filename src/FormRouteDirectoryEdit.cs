@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
 
@@ -299,10 +300,10 @@ namespace SOLSAVO
                 return;
             }
 
-            foreach (DataGridViewRow r in dataGridViewRouteDirectoryEditMember.SelectedRows)
+            // From the highest row down, so that a shift never moves a member that is still to be
+            // deleted into a selected row.
+            foreach (int selectedRowIndex in dataGridViewRouteDirectoryEditMember.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).OrderByDescending(i => i))
             {
-                int selectedRowIndex = r.Index;
-            
                 // Mark the slot empty before shifting, so that deleting the last slot, where the
                 // shift loop does not run, still clears it.
                 _MemberNumberArray[selectedRowIndex] = 255;
@@ -310,11 +311,11 @@ namespace SOLSAVO
                 {
                     _MemberNumberArray[i] = _MemberNumberArray[i + 1];
                 }
+                // Each shift copies the last slot into the one before it but never clears it.
+                // Example: full slots A,B,C,D with row 1 deleted become A,C,D,D, and this line turns
+                // them into A,C,D,255.
+                _MemberNumberArray[YCE19Utility.MaxRouteDirectoryMemberCount - 1] = 255;
             }
-            // The shift copies the last slot into the one before it but never clears it. Example:
-            // full slots A,B,C,D with row 1 deleted become A,C,D,D, and this line turns them into
-            // A,C,D,255.
-            _MemberNumberArray[YCE19Utility.MaxRouteDirectoryMemberCount - 1] = 255;
 
             updateMemberList();
 

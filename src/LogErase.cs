@@ -123,10 +123,10 @@ namespace SOLSAVO {
         /// </summary>
         private SerialStatus sendSerial(SerialManager.SendCommand serialCommand) {
             int tryCount = 0;
-            _Status = SerialStatus.Processing;
             _currentCommand = serialCommand;
             do {
                 _waitEvent.Reset();
+                _Status = SerialStatus.Processing;
                 if (_serialManager.SendSerial(serialCommand)) {
                     _waitEvent.WaitOne(YCE19Utility.Timeout, false);
                 }
@@ -145,10 +145,10 @@ namespace SOLSAVO {
         private SerialStatus sendCheckStatusSerial() {
             int interval = YCE19Utility.RetryInterval;
             int tryCount = 0;
-            _Status = SerialStatus.Processing;
             _currentCommand = SerialManager.SendCommand.CheckStatus;
             do {
                 _waitEvent.Reset();
+                _Status = SerialStatus.Processing;
                 if (_serialManager.SendSerial(_currentCommand)) {
                     _waitEvent.WaitOne(YCE19Utility.Timeout, false);
                 }

@@ -56,7 +56,7 @@ namespace SOLSAVO {
                     string data = getData(line.Substring(1));
                     if (data == null) {
                         _AddErrorLog = line;
-                        return LogResult.Continue;
+                        continue;
                     }
                     string[] items = data.Split(new char[] { ',' });
                     int type, value;
@@ -148,8 +148,8 @@ namespace SOLSAVO {
 
         /// <summary>
         /// Splits the hex text into 8192-character sectors. Each sector's first 128 characters are
-        /// skipped, then records are read every 40 characters. Because the test is offset + 40 &lt;
-        /// length, a record that ends exactly at the sector end is not read.
+        /// skipped, then records are read every 40 characters, up to one that ends exactly at the
+        /// sector end.
         /// </summary>
         private void parse() {
             _PositionList.Clear();
@@ -160,7 +160,7 @@ namespace SOLSAVO {
                     sectorLength = baseData.Length - sectorStart;
                 }
                 string sector = baseData.Substring(sectorStart, sectorLength);
-                for (int offset = 128; offset + 40 < sector.Length; offset += 40) {
+                for (int offset = 128; offset + 40 <= sector.Length; offset += 40) {
                     string record = sector.Substring(offset, 40);
                     setPosition(record);
                 }
@@ -198,8 +198,7 @@ namespace SOLSAVO {
 
                 // Latitude is an IEEE single-precision value rebuilt by hand: exponent bits 23–30
                 // minus the 127 bias, and a mantissa with an implicit leading 1. The sign is taken
-                // from the high nibble of the last byte. The mantissa is divided by 8388607 rather
-                // than 2^23, so results differ very slightly from a true float.
+                // from the high nibble of the last byte. The mantissa is divided by 2^23.
                 int latitudeBits = Convert.ToByte(latitudeHex.Substring(0, 2), 16)
                     + Convert.ToByte(latitudeHex.Substring(2, 2), 16) * 256
                     + Convert.ToByte(latitudeHex.Substring(4, 2), 16) * 65536
@@ -208,7 +207,7 @@ namespace SOLSAVO {
                 exponent -= 127d;
                 exponent = Math.Pow(2d, exponent);
                 double mantissa = latitudeBits & 8388607;
-                mantissa = 1d + mantissa / 8388607d;
+                mantissa = 1d + mantissa / 8388608d;
                 position.Latitude = mantissa * exponent;
                 if (Convert.ToByte(latitudeHex.PadLeft(8, '0').Substring(6, 1), 16) >= 8) {
                     position.Latitude *= -1d;
@@ -222,7 +221,7 @@ namespace SOLSAVO {
                 exponent -= 127d;
                 exponent = Math.Pow(2d, exponent);
                 mantissa = longitudeBits & 8388607;
-                mantissa = 1d + mantissa / 8388607d;
+                mantissa = 1d + mantissa / 8388608d;
                 position.Longitude = mantissa * exponent;
                 if (Convert.ToByte(longitudeHex.PadLeft(8, '0').Substring(6, 1), 16) >= 8) {
                     position.Longitude *= -1d;
@@ -342,14 +341,14 @@ namespace SOLSAVO {
                 XmlElement when = xmlDoc.CreateElement("when");
                 whenList.Add(when);
                 XmlNode whenText = xmlDoc.CreateNode(XmlNodeType.Text, "", "");
-                whenText.Value = position.LocusTime.ToString(TimeFormat);
+                whenText.Value = position.LocusTime.ToString(TimeFormat, CultureInfo.InvariantCulture);
                 when.AppendChild(whenText);
 
                 XmlElement coord = xmlDoc.CreateElement("gx:coord", KmlExtNamespace);
                 coordList.Add(coord);
                 XmlNode coordText = xmlDoc.CreateNode(XmlNodeType.Text, "", "");
                 // KML coordinates use longitude, latitude, height order.
-                coordText.Value = string.Format("{0:F7} {1:F7} {2:F1}", position.Longitude, position.Latitude, position.Height);
+                coordText.Value = string.Format(CultureInfo.InvariantCulture, "{0:F7} {1:F7} {2:F1}", position.Longitude, position.Latitude, position.Height);
                 coord.AppendChild(coordText);
 
                 XmlElement placemark = xmlDoc.CreateElement("Placemark");
@@ -362,7 +361,7 @@ namespace SOLSAVO {
 
                 XmlElement point = xmlDoc.CreateElement("Point");
                 placemark.AppendChild(point);
-                appendText(xmlDoc, point, "coordinates", string.Format("{0:F7},{1:F7},{2:F1}", position.Longitude, position.Latitude, position.Height));
+                appendText(xmlDoc, point, "coordinates", string.Format(CultureInfo.InvariantCulture, "{0:F7},{1:F7},{2:F1}", position.Longitude, position.Latitude, position.Height));
                 number++;
             }
         }
@@ -404,22 +403,22 @@ namespace SOLSAVO {
             int number = 1;
             foreach (PositionData position in _PositionList) {
                 XmlElement trkpt = xmlDoc.CreateElement("trkpt");
-                trkpt.SetAttribute("lat", string.Format("{0:F7}", position.Latitude));
-                trkpt.SetAttribute("lon", string.Format("{0:F7}", position.Longitude));
+                trkpt.SetAttribute("lat", string.Format(CultureInfo.InvariantCulture, "{0:F7}", position.Latitude));
+                trkpt.SetAttribute("lon", string.Format(CultureInfo.InvariantCulture, "{0:F7}", position.Longitude));
                 trkptList.Add(trkpt);
 
                 XmlElement ele = xmlDoc.CreateElement("ele");
-                ele.InnerText = string.Format("{0:F1}", position.Height);
+                ele.InnerText = string.Format(CultureInfo.InvariantCulture, "{0:F1}", position.Height);
                 trkpt.AppendChild(ele);
 
                 XmlElement time = xmlDoc.CreateElement("time");
-                time.InnerText = position.LocusTime.ToString(TimeFormat);
+                time.InnerText = position.LocusTime.ToString(TimeFormat, CultureInfo.InvariantCulture);
                 trkpt.AppendChild(time);
 
                 appendText(xmlDoc, trkpt, "name", "Position " + number);
 
                 XmlElement speed = xmlDoc.CreateElement("speed");
-                speed.InnerText = string.Format("{0:F1}", position.Speed);
+                speed.InnerText = string.Format(CultureInfo.InvariantCulture, "{0:F1}", position.Speed);
                 trkpt.AppendChild(speed);
 
                 if (GPXfix.ContainsKey(position.Fix)) {
@@ -446,7 +445,7 @@ namespace SOLSAVO {
                         position.Longitude = 99.2345;
                         YCE19Utility.DebugFlag = 0;
                     }
-                    string time = position.LocusTime.ToString("HHmmss.fff");
+                    string time = position.LocusTime.ToString("HHmmss.fff", CultureInfo.InvariantCulture);
 
                     double latitude;
                     string northSouth;
@@ -460,7 +459,7 @@ namespace SOLSAVO {
                     // Converts degrees to the NMEA ddmm.mmmm form, for example 35.5 becomes "35" +
                     // "30.0000".
                     double latitudeMinutes = (latitude - (int)latitude) * 60d;
-                    string latitudeText = ((int)latitude).ToString("00") + latitudeMinutes.ToString("00.0000");
+                    string latitudeText = ((int)latitude).ToString("00") + latitudeMinutes.ToString("00.0000", CultureInfo.InvariantCulture);
 
                     double longitude;
                     string eastWest;
@@ -472,18 +471,18 @@ namespace SOLSAVO {
                         eastWest = "W";
                     }
                     double longitudeMinutes = (longitude - (int)longitude) * 60d;
-                    string longitudeText = ((int)longitude).ToString("000") + longitudeMinutes.ToString("00.0000");
+                    string longitudeText = ((int)longitude).ToString("000") + longitudeMinutes.ToString("00.0000", CultureInfo.InvariantCulture);
 
                     // 1.94384449 converts meters per second to knots.
                     double knots = 1.94384449 * position.Speed;
-                    string speedText = knots.ToString("F1");
-                    string headingText = position.Heading.ToString("F1");
-                    string date = position.LocusTime.ToString("ddMMyy");
-                    string heightText = position.Height.ToString("F1");
+                    string speedText = knots.ToString("F1", CultureInfo.InvariantCulture);
+                    string headingText = position.Heading.ToString("F1", CultureInfo.InvariantCulture);
+                    string date = position.LocusTime.ToString("ddMMyy", CultureInfo.InvariantCulture);
+                    string heightText = position.Height.ToString("F1", CultureInfo.InvariantCulture);
 
                     string gga = string.Format("GPGGA,{0},{1},{2},{3},{4},1,,,{5},M,,,,", time, latitudeText, northSouth, longitudeText, eastWest, heightText);
                     output.Append("$" + gga + "*" + getCheckSum(gga) + "\r\n");
-                    string rmc = string.Format("GPRMC,{0},A,{1},{2},{3},{4},{5},{6},{7},,,N", time, latitudeText, northSouth, longitudeText, eastWest, speedText, headingText, date);
+                    string rmc = string.Format("GPRMC,{0},A,{1},{2},{3},{4},{5},{6},{7},,,A", time, latitudeText, northSouth, longitudeText, eastWest, speedText, headingText, date);
                     output.Append("$" + rmc + "*" + getCheckSum(rmc) + "\r\n");
                 }
                 if (!string.IsNullOrEmpty(_AddErrorLog)) {

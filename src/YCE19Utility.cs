@@ -367,7 +367,6 @@ namespace SOLSAVO
         internal static readonly Dictionary<int, string> VOX = new Dictionary<int, string> { { 0, "OFF" }, { 1, "ON" } };
         internal static readonly Dictionary<int, string> VOXLEVEL = new Dictionary<int, string> { { 0, "LOW" }, { 1, "MID" }, { 2, "HIGH" } };
         internal static readonly Dictionary<int, string> VOXDelayTime = new Dictionary<int, string> { { 0, "0.5 sec" }, { 1, "1 sec" }, { 2, "1.5 sec" }, { 3, "2 sec" } };
-        /// <summary>checkMultiWatchもこの表で検査するので、MultiWatchのキーを全て含む</summary>
         internal static readonly Dictionary<int, string> WeatherAlert = new Dictionary<int, string> { { 0, "OFF" }, { 1, "ON" } };
         internal static readonly Dictionary<int, string> MultiWatch = new Dictionary<int, string> { { 0, MultiWatchDual }, { 1, "TRIPLE" } };
 

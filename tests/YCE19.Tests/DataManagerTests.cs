@@ -102,6 +102,22 @@ namespace SOLSAVO.Tests
         }
 
         [Fact]
+        public void DeletingAPresetChannelClearsTheLastPresetOnlyWhenItIsThatSlot()
+        {
+            DataManager dm = load("USA");
+            dm.SetData(ID.CHG1PresetCH10, 20);
+            dm.SetData(ID.LastPresetCHGroup1, 10);
+            dm.DeletePresetChannel(20, 1);
+            Assert.Equal(0xFF, dm.GetData(ID.CHG1PresetCH10));
+            Assert.Equal(0xFF, dm.GetData(ID.LastPresetCHGroup1));
+
+            dm.SetData(ID.CHG1PresetCH10, 20);
+            dm.SetData(ID.LastPresetCHGroup1, 1);
+            dm.DeletePresetChannel(20, 1);
+            Assert.Equal(1, dm.GetData(ID.LastPresetCHGroup1));
+        }
+
+        [Fact]
         public void DeletingALogRecordMovesTheNextOneUp()
         {
             DataManager dm = load("USA");

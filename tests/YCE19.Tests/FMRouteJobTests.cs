@@ -55,6 +55,29 @@ namespace SOLSAVO.Tests
         }
 
         [Fact]
+        public void PresetThatAnOpenedImageLacksIsRefusedAndCancelled()
+        {
+            string path = System.IO.Path.GetTempFileName();
+            using (MainFrame frame = Start())
+            using (MessageBoxAnswer answer = new MessageBoxAnswer(DialogResult.Yes))
+            {
+                frame.SaveFile(path);
+                SaveNewPreset(frame, "089.100", "JAZZ");
+                Form list = frame.CurrentPage;
+                Find<DataGridView>(list, "dataGridViewFMSetup").Rows[0].Selected = true;
+                Click(list, "buttonFMSetupEDIT");
+                Form edit = frame.CurrentPage;
+                Assert.True(frame.OpenFile(path));
+                Click(edit, "buttonFMSetupEditSave");
+                Assert.Same(edit, frame.CurrentPage);
+                Click(edit, "buttonFMSetupEditCancel");
+                Assert.Same(list, frame.CurrentPage);
+                Assert.Equal(new[] { YCE19Resources.Dialog00_03, string.Format(YCE19Resources.Dialog00_02, YCE19Resources.Message00_27) }, answer.Texts);
+                Assert.Empty((List<FMData>)YCE19Utility.GetDataManager().GetData(DataManager.DataManagerID.FMDataDirectory));
+            }
+        }
+
+        [Fact]
         public void WrongOrTakenFrequencyIsRefusedWithThePagesMessage()
         {
             using (MainFrame frame = Start())
@@ -119,22 +142,28 @@ namespace SOLSAVO.Tests
             }
         }
 
+        // A route of the given members stored in the image, and its editor opened from the list.
+        private static Form EditStoredRoute(MainFrame frame, DataManager dm, int[] members)
+        {
+            RouteData route = dm.GetNewRouteData();
+            route.RouteName = "OUT";
+            route.Enable = true;
+            members.CopyTo(route.MemberNumberArray, 0);
+            dm.SetRouteDataWithSort(route);
+
+            Form list = Open(frame, typeof(FormRouteDirectory).Name);
+            Find<DataGridView>(list, "dataGridViewRouteDirectory").Rows[0].Selected = true;
+            Click(list, "buttonRouteDirectoryEDIT");
+            return frame.CurrentPage;
+        }
+
         [Fact]
         public void StoredRouteShowsItsMembersAndKeepsThemInOrderAfterDeleteAndUp()
         {
             using (MainFrame frame = Start())
             {
                 DataManager dm = SetWaypoints();
-                RouteData route = dm.GetNewRouteData();
-                route.RouteName = "OUT";
-                route.Enable = true;
-                new[] { 3, 7, 9 }.CopyTo(route.MemberNumberArray, 0);
-                dm.SetRouteDataWithSort(route);
-
-                Form list = Open(frame, typeof(FormRouteDirectory).Name);
-                Find<DataGridView>(list, "dataGridViewRouteDirectory").Rows[0].Selected = true;
-                Click(list, "buttonRouteDirectoryEDIT");
-                Form edit = frame.CurrentPage;
+                Form edit = EditStoredRoute(frame, dm, new[] { 3, 7, 9 });
                 DataGridView members = Find<DataGridView>(edit, "dataGridViewRouteDirectoryEditMember");
                 members.Refresh();
                 Assert.True(members.Rows[0].Displayed);
@@ -145,6 +174,24 @@ namespace SOLSAVO.Tests
                 Click(edit, "buttonRouteDirectoryEditUp");
                 Click(edit, "buttonRouteDirectoryEditSave");
                 Assert.Equal(new[] { 7, 3, 255 }, dm.GetRouteData(0).MemberNumberArray.Take(3));
+            }
+        }
+
+        [Fact]
+        public void TwoMembersDeletedFromAFullRouteLeaveTheOthersInOrder()
+        {
+            using (MainFrame frame = Start())
+            {
+                DataManager dm = YCE19Utility.GetDataManager();
+                dm.SetData(DataManager.DataManagerID.WaypointDirectory, Enumerable.Range(0, 16).Select(n => new WaypointData { Number = n, WPTName = "W" + n }).ToList());
+                Form edit = EditStoredRoute(frame, dm, Enumerable.Range(0, 16).ToArray());
+                DataGridView members = Find<DataGridView>(edit, "dataGridViewRouteDirectoryEditMember");
+                members.ClearSelection();
+                members.Rows[2].Selected = true;
+                members.Rows[1].Selected = true;
+                Click(edit, "buttonRouteDirectoryEditDelete");
+                Click(edit, "buttonRouteDirectoryEditSave");
+                Assert.Equal(new[] { 0 }.Concat(Enumerable.Range(3, 13)).Concat(new[] { 255, 255 }), dm.GetRouteData(0).MemberNumberArray);
             }
         }
     }

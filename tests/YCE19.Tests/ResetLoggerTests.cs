@@ -215,9 +215,19 @@ namespace SOLSAVO.Tests
             Assert.Null(download.Download(progress.Add));
             Assert.Equal(100, progress.Last());
             string kml = Path.Combine(_dir, "log.kml"), gpx = Path.Combine(_dir, "log.gpx"), nmea = Path.Combine(_dir, "log.nmea");
-            Assert.Equal(LogManager.CreateResult.OK, download.LogData.CreateKML(kml));
-            Assert.Equal(LogManager.CreateResult.OK, download.LogData.CreateGPX(gpx));
-            Assert.Equal(LogManager.CreateResult.OK, download.LogData.CreateNMEA(nmea));
+            // The files are the same whatever the user's decimal separator.
+            CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Assert.Equal(LogManager.CreateResult.OK, download.LogData.CreateKML(kml));
+                Assert.Equal(LogManager.CreateResult.OK, download.LogData.CreateGPX(gpx));
+                Assert.Equal(LogManager.CreateResult.OK, download.LogData.CreateNMEA(nmea));
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
 
             List<double[]> expected = standInPositions();
             Assert.Equal(3, expected.Count);
@@ -227,6 +237,8 @@ namespace SOLSAVO.Tests
                 .Select(m => new[] { number(m.Groups[1].Value), number(m.Groups[2].Value) }));
             assertPositions(expected, Regex.Matches(File.ReadAllText(nmea), @"\$GPGGA,[^,]*,(\d\d)([\d.]+),N,(\d{3})([\d.]+),E").Cast<Match>()
                 .Select(m => new[] { number(m.Groups[1].Value) + number(m.Groups[2].Value) / 60, number(m.Groups[3].Value) + number(m.Groups[4].Value) / 60 }));
+            // Each RMC fix is marked valid (mode A).
+            Assert.Equal(3, Regex.Matches(File.ReadAllText(nmea), @"\$GPRMC,[^*]*,A\*").Count);
         }
 
         private static byte[] ascii(string text)
@@ -292,6 +304,9 @@ namespace SOLSAVO.Tests
             string file = Path.Combine(_dir, "log.nmea");
             Assert.Equal(LogManager.CreateResult.ParseError, log.CreateNMEA(file));
             Assert.Equal(string.Format(YCE19Resources.GPSLogError, bad), File.ReadAllText(file));
+
+            // A bad line does not hide the end reply that follows it in the same chunk.
+            Assert.Equal(LogManager.LogResult.End, new LogManager().Add(ascii(bad + "\r\n$PMTK001,622,3*36\r\n")));
         }
     }
 }
