@@ -50,28 +50,28 @@ namespace SOLSAVO
             // One slot per enum value. A slot stays null when its option is not offered, and every
             // later loop skips null slots.
             printCheckBox = new CheckBox[Enum.GetNames(typeof(YCE19Utility.PrintOptionNumber)).Length];
-            printCheckBox[(int)YCE19Utility.PrintOptionNumber.EDC] = checkBoxPrintOption1;
-            printCheckBox[(int)YCE19Utility.PrintOptionNumber.AxisRaw] = checkBoxPrintOption2;
-            printCheckBox[(int)YCE19Utility.PrintOptionNumber.SWExit] = checkBoxPrintOption3;
-            printCheckBox[(int)YCE19Utility.PrintOptionNumber.Career] = checkBoxPrintOption4;
-            printCheckBox[(int)YCE19Utility.PrintOptionNumber.Title] = checkBoxPrintOption5;
+            printCheckBox[(int)YCE19Utility.PrintOptionNumber.Channel] = checkBoxPrintOption1;
+            printCheckBox[(int)YCE19Utility.PrintOptionNumber.IndividualDirectory] = checkBoxPrintOption2;
+            printCheckBox[(int)YCE19Utility.PrintOptionNumber.GroupDirectory] = checkBoxPrintOption3;
+            printCheckBox[(int)YCE19Utility.PrintOptionNumber.GMGroup] = checkBoxPrintOption4;
+            printCheckBox[(int)YCE19Utility.PrintOptionNumber.FMSetup] = checkBoxPrintOption5;
             if (Convert.ToBoolean(dataManager.GetData(DataManager.DataManagerID.ATISEnable)))
             {
                 printCheckBox[(int)YCE19Utility.PrintOptionNumber.AtisSelect] = checkBoxPrintOption6;
                 printCheckBox[(int)YCE19Utility.PrintOptionNumber.CheckATIS] = checkBoxPrintOption11;
                 printCheckBox[(int)YCE19Utility.PrintOptionNumber.MonitorATIS] = checkBoxPrintOption12;
-                printCheckBox[(int)YCE19Utility.PrintOptionNumber.MonitorAPIAXIS] = checkBoxPrintOption13;
-                printCheckBox[(int)YCE19Utility.PrintOptionNumber.SWAction] = checkBoxPrintOption14;
+                printCheckBox[(int)YCE19Utility.PrintOptionNumber.AdvancedSetup] = checkBoxPrintOption13;
+                printCheckBox[(int)YCE19Utility.PrintOptionNumber.Configuration] = checkBoxPrintOption14;
                 printCheckBox[(int)YCE19Utility.PrintOptionNumber.Comment] = checkBoxPrintOption15;
             }
             else
             {
                 // With ATIS off, each option moves up one checkbox, checkBoxPrintOption6 gets no
-                // slot and stays hidden, and the MonitorAPIAXIS slot stays null.
+                // slot and stays hidden, and the AdvancedSetup slot stays null.
                 printCheckBox[(int)YCE19Utility.PrintOptionNumber.AtisSelect] = checkBoxPrintOption11;
                 printCheckBox[(int)YCE19Utility.PrintOptionNumber.CheckATIS] = checkBoxPrintOption12;
                 printCheckBox[(int)YCE19Utility.PrintOptionNumber.MonitorATIS] = checkBoxPrintOption13;
-                printCheckBox[(int)YCE19Utility.PrintOptionNumber.SWAction] = checkBoxPrintOption14;
+                printCheckBox[(int)YCE19Utility.PrintOptionNumber.Configuration] = checkBoxPrintOption14;
                 printCheckBox[(int)YCE19Utility.PrintOptionNumber.Comment] = checkBoxPrintOption15;
 
                 // The dialog loses one checkbox height, and the buttons are placed again at the
@@ -90,21 +90,21 @@ namespace SOLSAVO
 
             #region Window
             // Texts are set through the array so that each label follows the remapped checkbox.
-            printCheckBox[(int)YCE19Utility.PrintOptionNumber.SWAction].Text = YCE19Resources.Menu04;
+            printCheckBox[(int)YCE19Utility.PrintOptionNumber.Configuration].Text = YCE19Resources.Menu04;
             printCheckBox[(int)YCE19Utility.PrintOptionNumber.Comment].Text = YCE19Resources.Menu05;
 
-            printCheckBox[(int)YCE19Utility.PrintOptionNumber.EDC].Text = YCE19Resources.Menu01_01;
-            printCheckBox[(int)YCE19Utility.PrintOptionNumber.AxisRaw].Text = YCE19Resources.Menu01_02;
-            printCheckBox[(int)YCE19Utility.PrintOptionNumber.SWExit].Text = YCE19Resources.Menu01_03;
-            printCheckBox[(int)YCE19Utility.PrintOptionNumber.Career].Text = YCE19Resources.Menu01_04;
-            printCheckBox[(int)YCE19Utility.PrintOptionNumber.Title].Text = YCE19Resources.Menu01_05;
+            printCheckBox[(int)YCE19Utility.PrintOptionNumber.Channel].Text = YCE19Resources.Menu01_01;
+            printCheckBox[(int)YCE19Utility.PrintOptionNumber.IndividualDirectory].Text = YCE19Resources.Menu01_02;
+            printCheckBox[(int)YCE19Utility.PrintOptionNumber.GroupDirectory].Text = YCE19Resources.Menu01_03;
+            printCheckBox[(int)YCE19Utility.PrintOptionNumber.GMGroup].Text = YCE19Resources.Menu01_04;
+            printCheckBox[(int)YCE19Utility.PrintOptionNumber.FMSetup].Text = YCE19Resources.Menu01_05;
             printCheckBox[(int)YCE19Utility.PrintOptionNumber.AtisSelect].Text = YCE19Resources.Menu01_06;
             printCheckBox[(int)YCE19Utility.PrintOptionNumber.CheckATIS].Text = YCE19Resources.Menu01_08;
             printCheckBox[(int)YCE19Utility.PrintOptionNumber.MonitorATIS].Text = YCE19Resources.Menu02;
-            // The MonitorAPIAXIS slot is null with ATIS off, so setting its text then would throw.
+            // The AdvancedSetup slot is null with ATIS off, so setting its text then would throw.
             if (Convert.ToBoolean(dataManager.GetData(DataManager.DataManagerID.ATISEnable)))
             {
-                printCheckBox[(int)YCE19Utility.PrintOptionNumber.MonitorAPIAXIS].Text = YCE19Resources.Menu01_09;
+                printCheckBox[(int)YCE19Utility.PrintOptionNumber.AdvancedSetup].Text = YCE19Resources.Menu01_09;
             }
             #endregion
 
@@ -142,7 +142,7 @@ namespace SOLSAVO
             {
                 if (printCheckBox[i] != null)
                 {
-                    // Null slots add no bit. So saving with ATIS off clears the MonitorAPIAXIS
+                    // Null slots add no bit. So saving with ATIS off clears the AdvancedSetup
                     // bit, and that option starts unticked once ATIS is on again.
                     printOption |= printCheckBox[i].Checked ? (uint)(1 << i) : 0;
                 }

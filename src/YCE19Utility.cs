@@ -70,16 +70,16 @@ namespace SOLSAVO
         /// </summary>
         internal enum PrintOptionNumber
         {
-            EDC = 0,
-            AxisRaw = 1,
-            SWExit = 2,
-            Career = 3,
-            Title = 4,
+            Channel = 0,
+            IndividualDirectory = 1,
+            GroupDirectory = 2,
+            GMGroup = 3,
+            FMSetup = 4,
             AtisSelect = 5,
             CheckATIS = 6,
             MonitorATIS = 7,
-            MonitorAPIAXIS = 8,
-            SWAction = 9,
+            AdvancedSetup = 8,
+            Configuration = 9,
             Comment = 10
         }
 

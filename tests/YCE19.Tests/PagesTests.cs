@@ -164,7 +164,7 @@ namespace SOLSAVO.Tests
             {
                 DataManager dataManager = YCE19Utility.GetDataManager();
                 int monitorATIS = 1 << (int)YCE19Utility.PrintOptionNumber.MonitorATIS;
-                int apiAxis = 1 << (int)YCE19Utility.PrintOptionNumber.MonitorAPIAXIS;
+                int advancedSetup = 1 << (int)YCE19Utility.PrintOptionNumber.AdvancedSetup;
                 YCE19Utility.SetRegistoryData(YCE19Utility.RegistoryDataType.PrintOption, 0xffffu);
 
                 dataManager.SetData(DataManager.DataManagerID.ATISEnable, 1);
@@ -173,7 +173,7 @@ namespace SOLSAVO.Tests
                     form.Show();
                     Find<Button>(form, "buttonPrintOptionSave").PerformClick();
                 }
-                Assert.NotEqual(0, (int)YCE19Utility.GetRegistoryData(YCE19Utility.RegistoryDataType.PrintOption) & apiAxis);
+                Assert.NotEqual(0, (int)YCE19Utility.GetRegistoryData(YCE19Utility.RegistoryDataType.PrintOption) & advancedSetup);
 
                 dataManager.SetData(DataManager.DataManagerID.ATISEnable, 0);
                 using (FormPrintOption form = new FormPrintOption())
@@ -184,7 +184,7 @@ namespace SOLSAVO.Tests
                     Find<Button>(form, "buttonPrintOptionSave").PerformClick();
                 }
                 int mask = (int)YCE19Utility.GetRegistoryData(YCE19Utility.RegistoryDataType.PrintOption);
-                Assert.Equal(0, mask & (monitorATIS | apiAxis));
+                Assert.Equal(0, mask & (monitorATIS | advancedSetup));
                 using (FormPrintOption form = new FormPrintOption())
                 {
                     Assert.False(Find<CheckBox>(form, "checkBoxPrintOption13").Checked);
