@@ -522,7 +522,7 @@ namespace SOLSAVO
             // The bare catch turns every exception from GetData into false, whatever its type.
             try
             {
-                Object data = GetData(id);
+                GetData(id);
             }
             catch
             {
@@ -540,7 +540,7 @@ namespace SOLSAVO
         {
             try
             {
-                Object data = GetData(id);
+                GetData(id);
             }
             catch
             {
@@ -554,7 +554,7 @@ namespace SOLSAVO
         {
             try
             {
-                Object data = GetData(id);
+                GetData(id);
             }
             catch
             {
@@ -571,7 +571,7 @@ namespace SOLSAVO
         {
             try
             {
-                Object data = GetData(id);
+                GetData(id);
             }
             catch
             {
@@ -586,7 +586,7 @@ namespace SOLSAVO
         {
             try
             {
-                Object data = GetData(id);
+                GetData(id);
             }
             catch
             {
@@ -600,7 +600,7 @@ namespace SOLSAVO
         {
             try
             {
-                Object data = GetData(id);
+                GetData(id);
             }
             catch
             {
@@ -617,7 +617,7 @@ namespace SOLSAVO
         {
             try
             {
-                Object data = GetData(id);
+                GetData(id);
             }
             catch
             {
@@ -635,7 +635,7 @@ namespace SOLSAVO
         {
             try
             {
-                Object data = GetData(id);
+                GetData(id);
             }
             catch
             {
@@ -649,7 +649,7 @@ namespace SOLSAVO
         {
             try
             {
-                Object data = GetData(id);
+                GetData(id);
             }
             catch
             {
@@ -666,7 +666,7 @@ namespace SOLSAVO
         {
             try
             {
-                Object data = GetData(id);
+                GetData(id);
             }
             catch
             {
@@ -683,7 +683,7 @@ namespace SOLSAVO
         {
             try
             {
-                Object data = GetData(id);
+                GetData(id);
             }
             catch
             {
@@ -718,7 +718,7 @@ namespace SOLSAVO
         {
             try
             {
-                Object data = GetData(id);
+                GetData(id);
             }
             catch
             {
@@ -731,7 +731,7 @@ namespace SOLSAVO
         {
             try
             {
-                Object data = GetData(id);
+                GetData(id);
             }
             catch
             {
@@ -747,7 +747,7 @@ namespace SOLSAVO
         {
             try
             {
-                Object data = GetData(id);
+                GetData(id);
             }
             catch
             {
@@ -760,7 +760,7 @@ namespace SOLSAVO
         {
             try
             {
-                Object data = GetData(id);
+                GetData(id);
             }
             catch
             {
@@ -799,7 +799,7 @@ namespace SOLSAVO
         {
             try
             {
-                Object data = GetData(id);
+                GetData(id);
             }
             catch
             {

@@ -411,7 +411,7 @@ namespace SOLSAVO
 		/// </summary>
 		private bool checkATISCode(DataManagerID id){
 			try{
-				object obj = GetData(id);
+				GetData(id);
 			}catch{
 				return false;
 			}
@@ -472,7 +472,7 @@ namespace SOLSAVO
 		/// </summary>
 		private bool checkTransmittedLogs(DataManagerID id){
 			try{
-				object obj = GetData(id);
+				GetData(id);
 			}catch{
 				return false;
 			}
@@ -484,7 +484,7 @@ namespace SOLSAVO
 		/// </summary>
 		private bool checkRXDistressLogs(DataManagerID id){
 			try{
-				object obj = GetData(id);
+				GetData(id);
 			}catch{
 				return false;
 			}
@@ -496,7 +496,7 @@ namespace SOLSAVO
 		/// </summary>
 		private bool checkRXOtherCallLogs(DataManagerID id){
 			try{
-				object obj = GetData(id);
+				GetData(id);
 			}catch{
 				return false;
 			}
@@ -509,7 +509,7 @@ namespace SOLSAVO
 		/// </summary>
 		private bool checkUserMMSI(DataManagerID id){
 			try{
-				object obj = GetData(id);
+				GetData(id);
 			}catch{
 				return false;
 			}
@@ -710,7 +710,7 @@ namespace SOLSAVO
 			// When the data did come from the radio, the value is not inspected. The check passes
 			// whenever GetData does not throw.
 			try{
-				object obj = GetData(id);
+				GetData(id);
 			}catch{
 				return false;
 			}

@@ -8,13 +8,12 @@ namespace SOLSAVO
     {
         #region コア(メモリイメージと変換)
 
-        // 値はメモリマップの並びで決まる(CHG1PriorityCH 32 / CHG2 34 / CHG3 36)。航路点1件のバイト数でもある。
+        // 航路点1件のバイト数
         internal const int WAYPOINTDATA_SIZE = 32;
-        // 値はメモリマップの並びで決まる(BatterySaveの位置 57、WeatherAlert 56とEmergencyLED 58の間)。
-        // GMグループ1件のバイト数でもある(名前12 + グループMMSI 5 + メンバーMMSI 5×8)。
+        // GMグループ1件のバイト数(名前12 + グループMMSI 5 + メンバーMMSI 5×8)
         internal const int GMGROUPDATA_SIZE = 57;
         // 値はメモリマップで決まる(チャンネルグループのビット列 32byte = 256ch分)。
-        internal const int FMDATA_NAME_SIZE = 32;
+        internal const int CHANNEL_BITS_SIZE = 32;
 
         // 以下はこのツールで決めた記録の形
         private const byte EMPTY = 0xFF;            // 空き(未書込み)
@@ -353,7 +352,7 @@ namespace SOLSAVO
                     setChannelScanMemory(entry.DataType, ((List<WeatherChannelData>)value).ConvertAll(c => c.SCANMemory));
                     break;
                 case DataManagerConvType.ListEXPChannels:
-                    setEXPChannels(((List<EXPChannelData>)value).ConvertAll(c => c), DataManagerID.EXPCHData, DataManagerID.EXPEnableBit, DataManagerID.EXPChannelName, DataManagerID.EXPChannelNameUser, DataManagerID.EXPChannelScanMem);
+                    setEXPChannels((List<EXPChannelData>)value, DataManagerID.EXPCHData, DataManagerID.EXPEnableBit, DataManagerID.EXPChannelName, DataManagerID.EXPChannelNameUser, DataManagerID.EXPChannelScanMem);
                     break;
                 case DataManagerConvType.ListRGChannels:
                     setEXPChannels(((List<RGChannelData>)value).ConvertAll(c => (EXPChannelData)c), DataManagerID.RGCHData, DataManagerID.RGEnableBit, DataManagerID.RGChannelName, DataManagerID.RGChannelNameUser, DataManagerID.RGChannelScanMem);
@@ -922,7 +921,7 @@ namespace SOLSAVO
                 {
                     // 0xFF marks an empty preset slot. The deleted slot is not closed up: the
                     // other slots keep their positions and only their values are renumbered.
-                    SetData(kvp.Value, (object)0xFF);
+                    SetData(kvp.Value, 0xFF);
 
                     // The group and slot numbers are read back out of the enum name, so the
                     // DataManagerID names must keep the form CHG<g>PresetCH<n>. For CHG2PresetCH3
@@ -931,10 +930,10 @@ namespace SOLSAVO
                     // rest of the name for the slot (CHG1PresetCH10 gives 10), and a non-digit there
                     // makes Convert.ToInt32 throw FormatException.
                     string key = kvp.Value.ToString();
-                    int num1 = key.IndexOf("CHG") + 3;
-                    int GroupKey = System.Convert.ToInt32(key[num1].ToString());
-                    int num2 = key.LastIndexOf("CH") + 2;
-                    int ChNo = System.Convert.ToInt32(key.Substring(num2));
+                    int groupDigitPosition = key.IndexOf("CHG") + 3;
+                    int GroupKey = System.Convert.ToInt32(key[groupDigitPosition].ToString());
+                    int chNoPosition = key.LastIndexOf("CH") + 2;
+                    int ChNo = System.Convert.ToInt32(key.Substring(chNoPosition));
 
                     // This stays -1 when GroupKey is not 1 to 3, which skips the reset below.
                     int LastPresetCHKey = -1;
@@ -961,15 +960,15 @@ namespace SOLSAVO
                         {
                             case 1:
                                 SetData(DataManagerID.LastPresetCHGroup1
-                                        , (object)0xFF);
+                                        , 0xFF);
                                 break;
                             case 2:
                                 SetData(DataManagerID.LastPresetCHGroup2
-                                        , (object)0xFF);
+                                        , 0xFF);
                                 break;
                             case 3:
                                 SetData(DataManagerID.LastPresetCHGroup3
-                                        , (object)0xFF);
+                                        , 0xFF);
                                 break;
                         }
                     }
@@ -984,7 +983,7 @@ namespace SOLSAVO
                     && kvp.Key < 129
                     && channelNumber < 129)
                 {
-                    SetData(kvp.Value, (object)(kvp.Key - 1));
+                    SetData(kvp.Value, kvp.Key - 1);
                 }
                 else if (kvp.Key > channelNumber
                          && kvp.Key > 128
@@ -992,7 +991,7 @@ namespace SOLSAVO
                          && channelNumber > 128
                          && channelNumber < 169)
                 {
-                    SetData(kvp.Value, (object)(kvp.Key - 1));
+                    SetData(kvp.Value, kvp.Key - 1);
                 }
                 else if (kvp.Key > channelNumber
                          && kvp.Key > 168
@@ -1000,7 +999,7 @@ namespace SOLSAVO
                          && channelNumber > 168
                          && channelNumber < 185)
                 {
-                    SetData(kvp.Value, (object)(kvp.Key - 1));
+                    SetData(kvp.Value, kvp.Key - 1);
                 }
             }
         }
@@ -1037,15 +1036,15 @@ namespace SOLSAVO
                 // A slot holding the deleted channel becomes empty (0xFF).
                 if (kvp.Key == channelNumber)
                 {
-                    SetData(kvp.Value, (object)0xFF);
+                    SetData(kvp.Value, 0xFF);
                 }
                 // Any stored value above the deleted one drops by one, with no split into ranges
                 // as in DeletePresetChannel. 0xFF is excluded so an empty slot stays empty. The
                 // keys are the values read before this loop, so a slot just set to 0xFF is not
                 // looked at again.
-                if (kvp.Key > channelNumber && kvp.Key != 0xFF)
+                if (kvp.Key > channelNumber && kvp.Key != EMPTY)
                 {
-                    SetData(kvp.Value, (object)(kvp.Key - 1));
+                    SetData(kvp.Value, kvp.Key - 1);
                 }
             }
             
@@ -1060,15 +1059,14 @@ namespace SOLSAVO
             // Sorting in place reorders the caller's list. The ascending order is what makes the
             // offset below correct.
             delIndexList.Sort();
-            int sortIndex = 0;
+            int deletedCount = 0;
             for (int i = 0; i < delIndexList.Count; i++)
             {
                 
                 // Every earlier deletion moved the later records down one slot, so the index is
                 // reduced by the number already removed. For [2, 5], 2 is removed first, the
                 // record that was at 5 now sits at 4, and targetIndex is 5 - 1 = 4.
-                int targetIndex = delIndexList[i] - sortIndex;
-                getTransmittedLogDataMemoryPosition(targetIndex);
+                int targetIndex = delIndexList[i] - deletedCount;
                 // Records shift down one 64-byte slot at a time, from the target upwards. The
                 // upward order matters: slot j is overwritten from j + 1 before j + 1 itself is
                 // overwritten. Going the other way would copy one record over all the rest.
@@ -1083,7 +1081,7 @@ namespace SOLSAVO
                         int endCopytoIndex = getTransmittedLogDataMemoryPosition(j);
                         for (int k = 0; k < 64; k++)
                         {
-                            _BinaryData[endCopytoIndex + k] = 0xFF;
+                            _BinaryData[endCopytoIndex + k] = EMPTY;
                         }
                         break;
                     }
@@ -1096,7 +1094,7 @@ namespace SOLSAVO
                     }
 
                 }
-                sortIndex++;
+                deletedCount++;
             }
         }
 
@@ -1107,13 +1105,12 @@ namespace SOLSAVO
         internal void DeleteRXDistressLogData(List<int> delIndexList)
         {
             delIndexList.Sort();
-            int sortIndex = 0;
+            int deletedCount = 0;
             for (int i = 0; i < delIndexList.Count; i++)
             {
                 // Same offset as in DeleteTransmittedLogData: the sorted index minus the number of
                 // deletions already done.
-                int targetIndex = delIndexList[i] - sortIndex;
-                getRXDistressLogDataMemoryPosition(targetIndex);
+                int targetIndex = delIndexList[i] - deletedCount;
                 // This is the same shift as in DeleteTransmittedLogData, but the 64 bytes are
                 // copied straight from the next slot in _BinaryData. GetRXDistressLogData is used
                 // only to tell whether slot j + 1 holds a record.
@@ -1124,7 +1121,7 @@ namespace SOLSAVO
                         int endCopytoIndex = getRXDistressLogDataMemoryPosition(j);
                         for (int k = 0; k < 64; k++)
                         {
-                            _BinaryData[endCopytoIndex + k] = 0xFF;
+                            _BinaryData[endCopytoIndex + k] = EMPTY;
                         }
                         break;
                     }
@@ -1135,7 +1132,7 @@ namespace SOLSAVO
                         _BinaryData[copytoIndex + k] = _BinaryData[copyfromIndex + k];
                     }
                 }
-                sortIndex++;
+                deletedCount++;
             }
         }
 
@@ -1146,11 +1143,10 @@ namespace SOLSAVO
         internal void DeleteRXOtherCallLogData(List<int> delIndexList)
         {
             delIndexList.Sort();
-            int sortIndex = 0;
+            int deletedCount = 0;
             for (int i = 0; i < delIndexList.Count; i++)
             {
-                int targetIndex = delIndexList[i] - sortIndex;
-                getRXOtherCallLogDataMemoryPosition(targetIndex);
+                int targetIndex = delIndexList[i] - deletedCount;
                 // Same upward shift and 0xFF end marking as DeleteRXDistressLogData, over the
                 // other-call log slots.
                 for (int j = targetIndex; j < YCE19Utility.MaxRXOtherCallDataCount; j++)
@@ -1160,7 +1156,7 @@ namespace SOLSAVO
                         int endCopytoIndex = getRXOtherCallLogDataMemoryPosition(j);
                         for (int k = 0; k < 64; k++)
                         {
-                            _BinaryData[endCopytoIndex + k] = 0xFF;
+                            _BinaryData[endCopytoIndex + k] = EMPTY;
                         }
                         break;
                     }
@@ -1171,7 +1167,7 @@ namespace SOLSAVO
                         _BinaryData[copytoIndex + k] = _BinaryData[copyfromIndex + k];
                     }
                 }
-                sortIndex++;
+                deletedCount++;
             }
         }
         #endregion
