@@ -71,13 +71,13 @@ namespace SOLSAVO {
             DataManager dataManager = YCE19Utility.GetDataManager();
             // The multi-watch entry is a format string. Its placeholder is filled with
             // SOFTKEY_DUAL or SOFTKEY_TRIPLE according to the stored MultiWatch setting.
-            string itemSOFTKEY_MULTIWATCH_VALUE = YCE19Utility.SoftKey[YCE19Utility.SOFTKEY_MULTIWATCH_VALUE];
+            string multiWatchItem = YCE19Utility.SoftKey[YCE19Utility.SOFTKEY_MULTIWATCH_VALUE];
             int multiWatch = (int)dataManager.GetData(DataManager.DataManagerID.MultiWatch);
             // The stored MultiWatch value must be a key of YCE19Utility.MultiWatch.
             if (YCE19Utility.MultiWatch[multiWatch].Equals(YCE19Utility.MultiWatchDual)) {
-                itemSOFTKEY_MULTIWATCH_VALUE = string.Format(itemSOFTKEY_MULTIWATCH_VALUE, YCE19Utility.SOFTKEY_DUAL);
+                multiWatchItem = string.Format(multiWatchItem, YCE19Utility.SOFTKEY_DUAL);
             } else {
-                itemSOFTKEY_MULTIWATCH_VALUE = string.Format(itemSOFTKEY_MULTIWATCH_VALUE, YCE19Utility.SOFTKEY_TRIPLE);
+                multiWatchItem = string.Format(multiWatchItem, YCE19Utility.SOFTKEY_TRIPLE);
             }
             // This is a copy of SoftKey with only the multi-watch text replaced. The shared table
             // is never modified, and keys and order stay the same.
@@ -85,7 +85,7 @@ namespace SOLSAVO {
             foreach (KeyValuePair<int, string> kv in YCE19Utility.SoftKey) {
                 if (kv.Key == YCE19Utility.SOFTKEY_MULTIWATCH_VALUE) {
                     // マルチウォッチ
-                    softKey.Add(YCE19Utility.SOFTKEY_MULTIWATCH_VALUE, itemSOFTKEY_MULTIWATCH_VALUE);
+                    softKey.Add(YCE19Utility.SOFTKEY_MULTIWATCH_VALUE, multiWatchItem);
                 } else {
                     softKey.Add(kv.Key, kv.Value);
                 }
@@ -233,8 +233,7 @@ namespace SOLSAVO {
             // With no selection, SelectedValue is null and the int cast would throw.
             if (cb.SelectedIndex < 0) return;
             // This is the Key of the bound dictionary entry, as set by ValueMember.
-            int num = (int)cb.SelectedValue;
-            dataManager.SetData(DataManager.DataManagerID.DisplayMode, num);
+            dataManager.SetData(DataManager.DataManagerID.DisplayMode, (int)cb.SelectedValue);
         }
 
         /// <summary>
@@ -248,8 +247,7 @@ namespace SOLSAVO {
             DataManager dataManager = YCE19Utility.GetDataManager();
             ComboBox cb = sender as ComboBox;
             if (cb.SelectedIndex < 0) return;
-            int num = (int)cb.SelectedValue;
-            dataManager.SetData(DataManager.DataManagerID.Dimmer, num);
+            dataManager.SetData(DataManager.DataManagerID.Dimmer, (int)cb.SelectedValue);
         }
 
         /// <summary>
@@ -263,8 +261,7 @@ namespace SOLSAVO {
             DataManager dataManager = YCE19Utility.GetDataManager();
             ComboBox cb = sender as ComboBox;
             if (cb.SelectedIndex < 0) return;
-            int num = (int)cb.SelectedValue;
-            dataManager.SetData(DataManager.DataManagerID.Lamp, num);
+            dataManager.SetData(DataManager.DataManagerID.Lamp, (int)cb.SelectedValue);
         }
 
         /// <summary>
@@ -278,8 +275,7 @@ namespace SOLSAVO {
             DataManager dataManager = YCE19Utility.GetDataManager();
             ComboBox cb = sender as ComboBox;
             if (cb.SelectedIndex < 0) return;
-            int num = (int)cb.SelectedValue;
-            dataManager.SetData(DataManager.DataManagerID.Contrast, num);
+            dataManager.SetData(DataManager.DataManagerID.Contrast, (int)cb.SelectedValue);
         }
 
         /// <summary>
@@ -293,8 +289,7 @@ namespace SOLSAVO {
             DataManager dataManager = YCE19Utility.GetDataManager();
             ComboBox cb = sender as ComboBox;
             if (cb.SelectedIndex < 0) return;
-            int num = (int)cb.SelectedValue;
-            dataManager.SetData(DataManager.DataManagerID.KeyBeep, num);
+            dataManager.SetData(DataManager.DataManagerID.KeyBeep, (int)cb.SelectedValue);
         }
 
         /// <summary>
@@ -308,8 +303,7 @@ namespace SOLSAVO {
             DataManager dataManager = YCE19Utility.GetDataManager();
             ComboBox cb = sender as ComboBox;
             if (cb.SelectedIndex < 0) return;
-            int num = (int)cb.SelectedValue;
-            dataManager.SetData(DataManager.DataManagerID.BatterySave, num);
+            dataManager.SetData(DataManager.DataManagerID.BatterySave, (int)cb.SelectedValue);
         }
 
         /// <summary>
@@ -323,8 +317,7 @@ namespace SOLSAVO {
             DataManager dataManager = YCE19Utility.GetDataManager();
             ComboBox cb = sender as ComboBox;
             if (cb.SelectedIndex < 0) return;
-            int num = (int)cb.SelectedValue;
-            dataManager.SetData(DataManager.DataManagerID.EmergencyLED, num);
+            dataManager.SetData(DataManager.DataManagerID.EmergencyLED, (int)cb.SelectedValue);
         }
 
         /// <summary>
@@ -338,8 +331,7 @@ namespace SOLSAVO {
             DataManager dataManager = YCE19Utility.GetDataManager();
             ComboBox cb = sender as ComboBox;
             if (cb.SelectedIndex < 0) return;
-            int num = (int)cb.SelectedValue;
-            dataManager.SetData(DataManager.DataManagerID.WaterHazardLED, num);
+            dataManager.SetData(DataManager.DataManagerID.WaterHazardLED, (int)cb.SelectedValue);
         }
 
         /// <summary>
@@ -353,8 +345,7 @@ namespace SOLSAVO {
             DataManager dataManager = YCE19Utility.GetDataManager();
             ComboBox cb = sender as ComboBox;
             if (cb.SelectedIndex < 0) return;
-            int num = (int)cb.SelectedValue;
-            dataManager.SetData(DataManager.DataManagerID.KeyTimer, num);
+            dataManager.SetData(DataManager.DataManagerID.KeyTimer, (int)cb.SelectedValue);
         }
 
         /// <summary>
@@ -368,8 +359,7 @@ namespace SOLSAVO {
             DataManager dataManager = YCE19Utility.GetDataManager();
             ComboBox cb = sender as ComboBox;
             if (cb.SelectedIndex < 0) return;
-            int num = (int)cb.SelectedValue;
-            dataManager.SetData(DataManager.DataManagerID.SoftKeyGroup1_1, num);
+            dataManager.SetData(DataManager.DataManagerID.SoftKeyGroup1_1, (int)cb.SelectedValue);
             // Runs after the new key is stored, so the check sees the new value.
             this.setLastSoftKeyGroup();
         }
@@ -385,8 +375,7 @@ namespace SOLSAVO {
             DataManager dataManager = YCE19Utility.GetDataManager();
             ComboBox cb = sender as ComboBox;
             if (cb.SelectedIndex < 0) return;
-            int num = (int)cb.SelectedValue;
-            dataManager.SetData(DataManager.DataManagerID.SoftKeyGroup1_2, num);
+            dataManager.SetData(DataManager.DataManagerID.SoftKeyGroup1_2, (int)cb.SelectedValue);
             this.setLastSoftKeyGroup();
         }
 
@@ -401,8 +390,7 @@ namespace SOLSAVO {
             DataManager dataManager = YCE19Utility.GetDataManager();
             ComboBox cb = sender as ComboBox;
             if (cb.SelectedIndex < 0) return;
-            int num = (int)cb.SelectedValue;
-            dataManager.SetData(DataManager.DataManagerID.SoftKeyGroup1_3, num);
+            dataManager.SetData(DataManager.DataManagerID.SoftKeyGroup1_3, (int)cb.SelectedValue);
             this.setLastSoftKeyGroup();
         }
 
@@ -417,8 +405,7 @@ namespace SOLSAVO {
             DataManager dataManager = YCE19Utility.GetDataManager();
             ComboBox cb = sender as ComboBox;
             if (cb.SelectedIndex < 0) return;
-            int num = (int)cb.SelectedValue;
-            dataManager.SetData(DataManager.DataManagerID.SoftKeyGroup2_1, num);
+            dataManager.SetData(DataManager.DataManagerID.SoftKeyGroup2_1, (int)cb.SelectedValue);
             this.setLastSoftKeyGroup();
         }
 
@@ -433,8 +420,7 @@ namespace SOLSAVO {
             DataManager dataManager = YCE19Utility.GetDataManager();
             ComboBox cb = sender as ComboBox;
             if (cb.SelectedIndex < 0) return;
-            int num = (int)cb.SelectedValue;
-            dataManager.SetData(DataManager.DataManagerID.SoftKeyGroup2_2, num);
+            dataManager.SetData(DataManager.DataManagerID.SoftKeyGroup2_2, (int)cb.SelectedValue);
             this.setLastSoftKeyGroup();
         }
 
@@ -449,8 +435,7 @@ namespace SOLSAVO {
             DataManager dataManager = YCE19Utility.GetDataManager();
             ComboBox cb = sender as ComboBox;
             if (cb.SelectedIndex < 0) return;
-            int num = (int)cb.SelectedValue;
-            dataManager.SetData(DataManager.DataManagerID.SoftKeyGroup2_3, num);
+            dataManager.SetData(DataManager.DataManagerID.SoftKeyGroup2_3, (int)cb.SelectedValue);
             this.setLastSoftKeyGroup();
         }
 
@@ -465,8 +450,7 @@ namespace SOLSAVO {
             DataManager dataManager = YCE19Utility.GetDataManager();
             ComboBox cb = sender as ComboBox;
             if (cb.SelectedIndex < 0) return;
-            int num = (int)cb.SelectedValue;
-            dataManager.SetData(DataManager.DataManagerID.SoftKeyGroup3_1, num);
+            dataManager.SetData(DataManager.DataManagerID.SoftKeyGroup3_1, (int)cb.SelectedValue);
             this.setLastSoftKeyGroup();
         }
 
@@ -481,8 +465,7 @@ namespace SOLSAVO {
             DataManager dataManager = YCE19Utility.GetDataManager();
             ComboBox cb = sender as ComboBox;
             if (cb.SelectedIndex < 0) return;
-            int num = (int)cb.SelectedValue;
-            dataManager.SetData(DataManager.DataManagerID.SoftKeyGroup3_2, num);
+            dataManager.SetData(DataManager.DataManagerID.SoftKeyGroup3_2, (int)cb.SelectedValue);
             this.setLastSoftKeyGroup();
         }
 
@@ -497,8 +480,7 @@ namespace SOLSAVO {
             DataManager dataManager = YCE19Utility.GetDataManager();
             ComboBox cb = sender as ComboBox;
             if (cb.SelectedIndex < 0) return;
-            int num = (int)cb.SelectedValue;
-            dataManager.SetData(DataManager.DataManagerID.SoftKeyGroup3_3, num);
+            dataManager.SetData(DataManager.DataManagerID.SoftKeyGroup3_3, (int)cb.SelectedValue);
             this.setLastSoftKeyGroup();
         }
 
@@ -513,8 +495,7 @@ namespace SOLSAVO {
             DataManager dataManager = YCE19Utility.GetDataManager();
             ComboBox cb = sender as ComboBox;
             if (cb.SelectedIndex < 0) return;
-            int num = (int)cb.SelectedValue;
-            dataManager.SetData(DataManager.DataManagerID.SoftKeyGroup4_1, num);
+            dataManager.SetData(DataManager.DataManagerID.SoftKeyGroup4_1, (int)cb.SelectedValue);
             this.setLastSoftKeyGroup();
         }
 
@@ -529,8 +510,7 @@ namespace SOLSAVO {
             DataManager dataManager = YCE19Utility.GetDataManager();
             ComboBox cb = sender as ComboBox;
             if (cb.SelectedIndex < 0) return;
-            int num = (int)cb.SelectedValue;
-            dataManager.SetData(DataManager.DataManagerID.SoftKeyGroup4_2, num);
+            dataManager.SetData(DataManager.DataManagerID.SoftKeyGroup4_2, (int)cb.SelectedValue);
             this.setLastSoftKeyGroup();
         }
 
@@ -545,8 +525,7 @@ namespace SOLSAVO {
             DataManager dataManager = YCE19Utility.GetDataManager();
             ComboBox cb = sender as ComboBox;
             if (cb.SelectedIndex < 0) return;
-            int num = (int)cb.SelectedValue;
-            dataManager.SetData(DataManager.DataManagerID.SoftKeyGroup4_3, num);
+            dataManager.SetData(DataManager.DataManagerID.SoftKeyGroup4_3, (int)cb.SelectedValue);
             this.setLastSoftKeyGroup();
         }
         #endregion
@@ -945,12 +924,11 @@ namespace SOLSAVO {
                         // The region comes from the image just read from the radio, not from the
                         // data held before the read.
                         int regionCode = (int)dataManager.GetData(DataManager.DataManagerID.Region);
-                        if (regionCode == 255) regionCode = 255;
-                        // With StartupMode 0, the region code is looked up in IniFileInfoList and
+                        // With StartupMode YCE19, the region code is looked up in IniFileInfoList and
                         // its region name picks the default image. With no match a warning is
                         // shown, but dr stays OK, so the reset goes on with the current
                         // destination.
-                        if ((int)dataManager.StartupMode == 0) {
+                        if (dataManager.StartupMode == YCE19Utility.StartupMode.YCE19) {
                             bool OutofArea = true;
                             foreach (YCE19Utility.IniFileInfo iifi in YCE19Utility.IniFileInfoList) {
                                 if (regionCode == iifi._regionCode) {
@@ -977,7 +955,7 @@ namespace SOLSAVO {
             }
             // Stops when the read failed or was cancelled; nothing has been changed yet.
             if (dr != DialogResult.OK) return;
-            bool check = this.resetDataManager(mode, countryCodeName);
+            bool resetSucceeded = this.resetDataManager(mode, countryCodeName);
             // Without a COM port, the rebuilt image stays in the tool and is not written to the
             // radio.
             if (!comPort) {
@@ -985,9 +963,9 @@ namespace SOLSAVO {
                     "", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
-            // check is false when the default image, the reset map or the memory check failed, and
-            // then nothing is written.
-            if (check) {
+            // resetSucceeded is false when the default image, the reset map or the memory check
+            // failed, and then nothing is written.
+            if (resetSucceeded) {
                 bool dataResetflag = true;
                 // The second argument to Init is false only for a factory reset.
                 if (mode == YCE19Utility.RESET_MODE.FACTORY) dataResetflag = false;
