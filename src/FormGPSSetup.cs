@@ -111,22 +111,22 @@ namespace SOLSAVO
             comboBoxGPSSetupLocationFormat.SelectedValue = dataManager.GetData(DataManager.DataManagerID.LocationFormat);
 
             // ■'Time Setup' ドロップダウンリスト処理
-            GPSTimeSetupData gPSTimeSetupData = (GPSTimeSetupData)dataManager.GetData(DataManager.DataManagerID.TimeSetup);
+            GPSTimeSetupData timeSetupData = (GPSTimeSetupData)dataManager.GetData(DataManager.DataManagerID.TimeSetup);
 
             // Area
-            YCE19Utility.TimeSetupArea timeSetupArea = (YCE19Utility.TimeSetupArea)gPSTimeSetupData.Area;
+            YCE19Utility.TimeSetupArea timeSetupArea = (YCE19Utility.TimeSetupArea)timeSetupData.Area;
             // Selection is by name, so the stored Area has to be a defined member. A value with no
             // named member formats as its digits and matches no entry.
             comboBoxGPSSetupTimeSetupArea.SelectedItem = timeSetupArea.ToString();
 
             // Offset
-            int timeSetupAreaOffset = gPSTimeSetupData.Offset;
+            int timeSetupOffset = timeSetupData.Offset;
             // Offset comes from GPSTimeSetupData as an int, so it is compared against the int keys
             // of the Offset list.
-            comboBoxGPSSetupTimeSetupOffset.SelectedValue = timeSetupAreaOffset;
+            comboBoxGPSSetupTimeSetupOffset.SelectedValue = timeSetupOffset;
 
             // Format
-            int timeSetupFormat = gPSTimeSetupData.Format;
+            int timeSetupFormat = timeSetupData.Format;
             comboBoxGPSSetupTimeSetupFormat.SelectedValue = timeSetupFormat;
 
             // ■'Units of Measure Setup' ドロップダウンリスト処理
@@ -141,11 +141,11 @@ namespace SOLSAVO
             comboBoxGPSSetupUnitsOfMeasureSetupSpeed.SelectedValue = unitsOfMeasureSetupSpeed;
 
             // 高度単位
-            YCE19Utility.UnitsOfMeasureSetupAltitude unitsOfMeasureSetupUnitsOfMeasureSetupAltitude = (YCE19Utility.UnitsOfMeasureSetupAltitude)
+            YCE19Utility.UnitsOfMeasureSetupAltitude unitsOfMeasureSetupAltitude = (YCE19Utility.UnitsOfMeasureSetupAltitude)
                 System.Convert.ToInt32(dataManager.GetData(DataManager.DataManagerID.UnitsOfMeasureSetupAltitude));
             // Convert.ToInt32 accepts any numeric type from the store, and turns a null stored
             // value into 0. That shows the member valued 0.
-            comboBoxGPSSetupUnitsOfMeasureSetupAltitude.SelectedItem = unitsOfMeasureSetupUnitsOfMeasureSetupAltitude.ToString();
+            comboBoxGPSSetupUnitsOfMeasureSetupAltitude.SelectedItem = unitsOfMeasureSetupAltitude.ToString();
 
             // ■'Pinning' ドロップダウンリスト処理
             YCE19Utility.Pinning pinning = (YCE19Utility.Pinning)
@@ -170,42 +170,42 @@ namespace SOLSAVO
 
             // ■'Output Sentences' ドロップダウンリスト処理
             // GLL
-            bool gLL = (bool)dataManager.GetData(DataManager.DataManagerID.GLL);
+            bool gll = (bool)dataManager.GetData(DataManager.DataManagerID.GLL);
             // Convert.ToInt32 on a bool gives 0 for false and 1 for true. The (bool) unboxing
             // above needs a boxed bool under this ID; null or another type throws.
-            YCE19Utility.GLL gLLItem = (YCE19Utility.GLL)
-                System.Convert.ToInt32(gLL);
-            comboBoxGPSSetupOutputSentencesGLL.SelectedItem = gLLItem.ToString();
+            YCE19Utility.GLL gllItem = (YCE19Utility.GLL)
+                System.Convert.ToInt32(gll);
+            comboBoxGPSSetupOutputSentencesGLL.SelectedItem = gllItem.ToString();
 
             // GGA
-            bool gGA = (bool)dataManager.GetData(DataManager.DataManagerID.GGA);
-            YCE19Utility.GGA gGAItem = (YCE19Utility.GGA)
-                System.Convert.ToInt32(gGA);
-            comboBoxGPSSetupOutputSentencesGGA.SelectedItem = gGAItem.ToString();
+            bool gga = (bool)dataManager.GetData(DataManager.DataManagerID.GGA);
+            YCE19Utility.GGA ggaItem = (YCE19Utility.GGA)
+                System.Convert.ToInt32(gga);
+            comboBoxGPSSetupOutputSentencesGGA.SelectedItem = ggaItem.ToString();
 
             // GSA
-            bool gSA = (bool)dataManager.GetData(DataManager.DataManagerID.GSA);
-            YCE19Utility.GSA gSAItem = (YCE19Utility.GSA)
-                System.Convert.ToInt32(gSA);
-            comboBoxGPSSetupOutputSentencesGSA.SelectedItem = gSAItem.ToString();
+            bool gsa = (bool)dataManager.GetData(DataManager.DataManagerID.GSA);
+            YCE19Utility.GSA gsaItem = (YCE19Utility.GSA)
+                System.Convert.ToInt32(gsa);
+            comboBoxGPSSetupOutputSentencesGSA.SelectedItem = gsaItem.ToString();
 
             // GSV
-            bool gSV = (bool)dataManager.GetData(DataManager.DataManagerID.GSV);
-            YCE19Utility.GSV gSVItem = (YCE19Utility.GSV)
-                System.Convert.ToInt32(gSV);
-            comboBoxGPSSetupOutputSentencesGSV.SelectedItem = gSVItem.ToString();
+            bool gsv = (bool)dataManager.GetData(DataManager.DataManagerID.GSV);
+            YCE19Utility.GSV gsvItem = (YCE19Utility.GSV)
+                System.Convert.ToInt32(gsv);
+            comboBoxGPSSetupOutputSentencesGSV.SelectedItem = gsvItem.ToString();
 
             // RMC
-            bool rMC = (bool)dataManager.GetData(DataManager.DataManagerID.RMC);
-            YCE19Utility.RMC rMCItem = (YCE19Utility.RMC)
-                System.Convert.ToInt32(rMC);
-            comboBoxGPSSetupOutputSentencesRMC.SelectedItem = rMCItem.ToString();
+            bool rmc = (bool)dataManager.GetData(DataManager.DataManagerID.RMC);
+            YCE19Utility.RMC rmcItem = (YCE19Utility.RMC)
+                System.Convert.ToInt32(rmc);
+            comboBoxGPSSetupOutputSentencesRMC.SelectedItem = rmcItem.ToString();
 
             // DSCDSE
-            bool dSCDSE = (bool)dataManager.GetData(DataManager.DataManagerID.DSCDSE);
-            YCE19Utility.DSCDSE dSCDSEItem = (YCE19Utility.DSCDSE)
-                System.Convert.ToInt32(dSCDSE);
-            comboBoxGPSSetupOutputSentencesDSCDSE.SelectedItem = dSCDSEItem.ToString();
+            bool dscdse = (bool)dataManager.GetData(DataManager.DataManagerID.DSCDSE);
+            YCE19Utility.DSCDSE dscdseItem = (YCE19Utility.DSCDSE)
+                System.Convert.ToInt32(dscdse);
+            comboBoxGPSSetupOutputSentencesDSCDSE.SelectedItem = dscdseItem.ToString();
 
 
             // Cleared before base.Refresh so that later selections by the user reach the store.
@@ -417,12 +417,12 @@ namespace SOLSAVO
             string unitsOfMeasureSetupAltitudeStr = (string)comboBox.SelectedItem;
             // Stored as the member's integer, the same form Refresh reads back with
             // Convert.ToInt32.
-            YCE19Utility.UnitsOfMeasureSetupAltitude unitsOfMeasureSetupUnitsOfMeasureSetupAltitude =
+            YCE19Utility.UnitsOfMeasureSetupAltitude unitsOfMeasureSetupAltitude =
                 (YCE19Utility.UnitsOfMeasureSetupAltitude)System.Enum.Parse(typeof(YCE19Utility.UnitsOfMeasureSetupAltitude), unitsOfMeasureSetupAltitudeStr);
 
             // 'Units of Measure Setup（'Altitude'）'の値をデータオブジェクトにセットする
             dataManager.SetData(DataManager.DataManagerID.UnitsOfMeasureSetupAltitude,
-                System.Convert.ToInt32(unitsOfMeasureSetupUnitsOfMeasureSetupAltitude));
+                System.Convert.ToInt32(unitsOfMeasureSetupAltitude));
         }
 
         // ■'Pinning' ドロップダウンリスト処理
@@ -538,7 +538,7 @@ namespace SOLSAVO
         }
 
         // ■'Compass Direction' ドロップダウンリスト処理
-        private void comboBoxGPSSetupLoggerDirection_SelectedIndexChanged(object sender, System.EventArgs e)
+        private void comboBoxGPSSetupDirection_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             // 初期化中は処理をしない
             if (_Initializing)
@@ -564,7 +564,7 @@ namespace SOLSAVO
 
         // ■'Output Sentences' ドロップダウンリスト処理
         // GLL ドロップダウンリスト処理
-        private void comboBoxGPSSetupLoggerDirectionOutputSentencesGLL_SelectedIndexChanged(object sender, System.EventArgs e)
+        private void comboBoxGPSSetupOutputSentencesGLL_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             // 初期化中は処理をしない
             if (_Initializing)
@@ -587,7 +587,7 @@ namespace SOLSAVO
         }
 
         // GGA
-        private void comboBoxGPSSetupLoggerDirectionOutputSentencesGGA_SelectedIndexChanged(object sender, System.EventArgs e)
+        private void comboBoxGPSSetupOutputSentencesGGA_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             // 初期化中は処理をしない
             if (_Initializing)
@@ -609,7 +609,7 @@ namespace SOLSAVO
         }
 
         // GSA
-        private void comboBoxGPSSetupLoggerDirectionOutputSentencesGSA_SelectedIndexChanged(object sender, System.EventArgs e)
+        private void comboBoxGPSSetupOutputSentencesGSA_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             // 初期化中は処理をしない
             if (_Initializing)
@@ -631,7 +631,7 @@ namespace SOLSAVO
         }
 
         // GSV
-        private void comboBoxGPSSetupLoggerDirectionOutputSentencesGSV_SelectedIndexChanged(object sender, System.EventArgs e)
+        private void comboBoxGPSSetupOutputSentencesGSV_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             // 初期化中は処理をしない
             if (_Initializing)
@@ -653,7 +653,7 @@ namespace SOLSAVO
         }
 
         // RMC
-        private void comboBoxGPSSetupLoggerDirectionOutputSentencesRMC_SelectedIndexChanged(object sender, System.EventArgs e)
+        private void comboBoxGPSSetupOutputSentencesRMC_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             // 初期化中は処理をしない
             if (_Initializing)
@@ -675,7 +675,7 @@ namespace SOLSAVO
         }
 
         // DSCDSE
-        private void comboBoxGPSSetupLoggerDirectionOutputSentencesDSCDSE_SelectedIndexChanged(object sender, System.EventArgs e)
+        private void comboBoxGPSSetupOutputSentencesDSCDSE_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             // 初期化中は処理をしない
             if (_Initializing)
@@ -738,7 +738,7 @@ namespace SOLSAVO
 
             // 'Time Setup'の値をデータオブジェクトに設定する
             GPSTimeSetupData timeSetupData = new GPSTimeSetupData();
-            timeSetupData.Area = (int)timeSetupArea;
+            timeSetupData.Area = timeSetupArea;
             timeSetupData.Offset = timeSetupOffset;
             timeSetupData.Format = timeSetupFormat;
 
@@ -772,7 +772,7 @@ namespace SOLSAVO
         }
 
         // コンボボックスにフォーカスが入った時にイベントを発生するハンドラ
-        private void comboBoxGPSSetupTimeSetupDisplay_Enter(object sender, System.EventArgs e)
+        private void comboBoxGPSSetupTimeSetupArea_Enter(object sender, System.EventArgs e)
         {
             // 操作説明の表示
             YCE19Utility.SetStatusBarMessage(YCE19Resources.Status03);
@@ -842,49 +842,49 @@ namespace SOLSAVO
         }
 
         // コンボボックスにフォーカスが入った時にイベントを発生するハンドラ
-        private void comboBoxGPSSetupLoggerDirection_Enter(object sender, System.EventArgs e)
+        private void comboBoxGPSSetupDirection_Enter(object sender, System.EventArgs e)
         {
             // 操作説明の表示
             YCE19Utility.SetStatusBarMessage(YCE19Resources.Status03);
         }
 
         // コンボボックスにフォーカスが入った時にイベントを発生するハンドラ
-        private void comboBoxGPSSetupLoggerDirectionOutputSentencesGLL_Enter(object sender, System.EventArgs e)
+        private void comboBoxGPSSetupOutputSentencesGLL_Enter(object sender, System.EventArgs e)
         {
             // 操作説明の表示
             YCE19Utility.SetStatusBarMessage(YCE19Resources.Status03);
         }
 
         // コンボボックスにフォーカスが入った時にイベントを発生するハンドラ
-        private void comboBoxGPSSetupLoggerDirectionOutputSentencesGGA_Enter(object sender, System.EventArgs e)
+        private void comboBoxGPSSetupOutputSentencesGGA_Enter(object sender, System.EventArgs e)
         {
             // 操作説明の表示
             YCE19Utility.SetStatusBarMessage(YCE19Resources.Status03);
         }
 
         // コンボボックスにフォーカスが入った時にイベントを発生するハンドラ
-        private void comboBoxGPSSetupLoggerDirectionOutputSentencesGSA_Enter(object sender, System.EventArgs e)
+        private void comboBoxGPSSetupOutputSentencesGSA_Enter(object sender, System.EventArgs e)
         {
             // 操作説明の表示
             YCE19Utility.SetStatusBarMessage(YCE19Resources.Status03);
         }
 
         // コンボボックスにフォーカスが入った時にイベントを発生するハンドラ
-        private void comboBoxGPSSetupLoggerDirectionOutputSentencesGSV_Enter(object sender, System.EventArgs e)
+        private void comboBoxGPSSetupOutputSentencesGSV_Enter(object sender, System.EventArgs e)
         {
             // 操作説明の表示
             YCE19Utility.SetStatusBarMessage(YCE19Resources.Status03);
         }
 
         // コンボボックスにフォーカスが入った時にイベントを発生するハンドラ
-        private void comboBoxGPSSetupLoggerDirectionOutputSentencesRMC_Enter(object sender, System.EventArgs e)
+        private void comboBoxGPSSetupOutputSentencesRMC_Enter(object sender, System.EventArgs e)
         {
             // 操作説明の表示
             YCE19Utility.SetStatusBarMessage(YCE19Resources.Status03);
         }
 
         // コンボボックスにフォーカスが入った時にイベントを発生するハンドラ
-        private void comboBoxGPSSetupLoggerDirectionOutputSentencesDSCDSE_Enter(object sender, System.EventArgs e)
+        private void comboBoxGPSSetupOutputSentencesDSCDSE_Enter(object sender, System.EventArgs e)
         {
             // 操作説明の表示
             YCE19Utility.SetStatusBarMessage(YCE19Resources.Status03);
@@ -904,13 +904,6 @@ namespace SOLSAVO
             base.Dispose(disposing);
         }
 
-        /// <summary>
-        /// Sets the layout and attaches the handlers. Several handler names do not match their
-        /// controls. The Direction and Output Sentences combos use handlers named with
-        /// "LoggerDirection", and the Area combo's Enter goes to
-        /// comboBoxGPSSetupTimeSetupDisplay_Enter. Renaming a handler means updating its += line
-        /// here.
-        /// </summary>
         private void InitializeComponent()
         {
             this.labelGPSSetupUnitPower = new System.Windows.Forms.Label();
@@ -950,7 +943,7 @@ namespace SOLSAVO
             this.comboBoxGPSSetupOutputSentencesGSV = new System.Windows.Forms.ComboBox();
             this.comboBoxGPSSetupOutputSentencesGLL = new System.Windows.Forms.ComboBox();
             this.comboBoxGPSSetupOutputSentencesRMC = new System.Windows.Forms.ComboBox();
-            this.labelSetupMenuDSCSetupPOSRequestGSV = new System.Windows.Forms.Label();
+            this.labelGPSSetupLoggerOutputSentencesGSV = new System.Windows.Forms.Label();
             this.labelGPSSetupLoggerOutputSentencesRMC = new System.Windows.Forms.Label();
             this.labelGPSSetupLoggerOutputSentencesGGA = new System.Windows.Forms.Label();
             this.labelGPSSetupLoggerOutputSentencesGLL = new System.Windows.Forms.Label();
@@ -1159,7 +1152,7 @@ namespace SOLSAVO
             this.comboBoxGPSSetupTimeSetupArea.Size = new System.Drawing.Size(90, 23);
             this.comboBoxGPSSetupTimeSetupArea.TabIndex = 3;
             this.comboBoxGPSSetupTimeSetupArea.SelectedIndexChanged += new System.EventHandler(this.comboBoxGPSSetupTimeSetupArea_SelectedIndexChanged);
-            this.comboBoxGPSSetupTimeSetupArea.Enter += new System.EventHandler(this.comboBoxGPSSetupTimeSetupDisplay_Enter);
+            this.comboBoxGPSSetupTimeSetupArea.Enter += new System.EventHandler(this.comboBoxGPSSetupTimeSetupArea_Enter);
             // 
             // comboBoxGPSSetupUnitsOfMeasureSetupAltitude
             // 
@@ -1233,8 +1226,8 @@ namespace SOLSAVO
             this.comboBoxGPSSetupDirection.Name = "comboBoxGPSSetupDirection";
             this.comboBoxGPSSetupDirection.Size = new System.Drawing.Size(121, 23);
             this.comboBoxGPSSetupDirection.TabIndex = 13;
-            this.comboBoxGPSSetupDirection.SelectedIndexChanged += new System.EventHandler(this.comboBoxGPSSetupLoggerDirection_SelectedIndexChanged);
-            this.comboBoxGPSSetupDirection.Enter += new System.EventHandler(this.comboBoxGPSSetupLoggerDirection_Enter);
+            this.comboBoxGPSSetupDirection.SelectedIndexChanged += new System.EventHandler(this.comboBoxGPSSetupDirection_SelectedIndexChanged);
+            this.comboBoxGPSSetupDirection.Enter += new System.EventHandler(this.comboBoxGPSSetupDirection_Enter);
             // 
             // labelGPSSetupLoggerOutputSentences
             // 
@@ -1273,8 +1266,8 @@ namespace SOLSAVO
             this.comboBoxGPSSetupOutputSentencesDSCDSE.Name = "comboBoxGPSSetupOutputSentencesDSCDSE";
             this.comboBoxGPSSetupOutputSentencesDSCDSE.Size = new System.Drawing.Size(60, 23);
             this.comboBoxGPSSetupOutputSentencesDSCDSE.TabIndex = 19;
-            this.comboBoxGPSSetupOutputSentencesDSCDSE.SelectedIndexChanged += new System.EventHandler(this.comboBoxGPSSetupLoggerDirectionOutputSentencesDSCDSE_SelectedIndexChanged);
-            this.comboBoxGPSSetupOutputSentencesDSCDSE.Enter += new System.EventHandler(this.comboBoxGPSSetupLoggerDirectionOutputSentencesDSCDSE_Enter);
+            this.comboBoxGPSSetupOutputSentencesDSCDSE.SelectedIndexChanged += new System.EventHandler(this.comboBoxGPSSetupOutputSentencesDSCDSE_SelectedIndexChanged);
+            this.comboBoxGPSSetupOutputSentencesDSCDSE.Enter += new System.EventHandler(this.comboBoxGPSSetupOutputSentencesDSCDSE_Enter);
             // 
             // comboBoxGPSSetupOutputSentencesGSA
             // 
@@ -1284,8 +1277,8 @@ namespace SOLSAVO
             this.comboBoxGPSSetupOutputSentencesGSA.Name = "comboBoxGPSSetupOutputSentencesGSA";
             this.comboBoxGPSSetupOutputSentencesGSA.Size = new System.Drawing.Size(60, 23);
             this.comboBoxGPSSetupOutputSentencesGSA.TabIndex = 16;
-            this.comboBoxGPSSetupOutputSentencesGSA.SelectedIndexChanged += new System.EventHandler(this.comboBoxGPSSetupLoggerDirectionOutputSentencesGSA_SelectedIndexChanged);
-            this.comboBoxGPSSetupOutputSentencesGSA.Enter += new System.EventHandler(this.comboBoxGPSSetupLoggerDirectionOutputSentencesGSA_Enter);
+            this.comboBoxGPSSetupOutputSentencesGSA.SelectedIndexChanged += new System.EventHandler(this.comboBoxGPSSetupOutputSentencesGSA_SelectedIndexChanged);
+            this.comboBoxGPSSetupOutputSentencesGSA.Enter += new System.EventHandler(this.comboBoxGPSSetupOutputSentencesGSA_Enter);
             // 
             // comboBoxGPSSetupOutputSentencesGGA
             // 
@@ -1295,8 +1288,8 @@ namespace SOLSAVO
             this.comboBoxGPSSetupOutputSentencesGGA.Name = "comboBoxGPSSetupOutputSentencesGGA";
             this.comboBoxGPSSetupOutputSentencesGGA.Size = new System.Drawing.Size(60, 23);
             this.comboBoxGPSSetupOutputSentencesGGA.TabIndex = 15;
-            this.comboBoxGPSSetupOutputSentencesGGA.SelectedIndexChanged += new System.EventHandler(this.comboBoxGPSSetupLoggerDirectionOutputSentencesGGA_SelectedIndexChanged);
-            this.comboBoxGPSSetupOutputSentencesGGA.Enter += new System.EventHandler(this.comboBoxGPSSetupLoggerDirectionOutputSentencesGGA_Enter);
+            this.comboBoxGPSSetupOutputSentencesGGA.SelectedIndexChanged += new System.EventHandler(this.comboBoxGPSSetupOutputSentencesGGA_SelectedIndexChanged);
+            this.comboBoxGPSSetupOutputSentencesGGA.Enter += new System.EventHandler(this.comboBoxGPSSetupOutputSentencesGGA_Enter);
             // 
             // comboBoxGPSSetupOutputSentencesGSV
             // 
@@ -1306,8 +1299,8 @@ namespace SOLSAVO
             this.comboBoxGPSSetupOutputSentencesGSV.Name = "comboBoxGPSSetupOutputSentencesGSV";
             this.comboBoxGPSSetupOutputSentencesGSV.Size = new System.Drawing.Size(60, 23);
             this.comboBoxGPSSetupOutputSentencesGSV.TabIndex = 17;
-            this.comboBoxGPSSetupOutputSentencesGSV.SelectedIndexChanged += new System.EventHandler(this.comboBoxGPSSetupLoggerDirectionOutputSentencesGSV_SelectedIndexChanged);
-            this.comboBoxGPSSetupOutputSentencesGSV.Enter += new System.EventHandler(this.comboBoxGPSSetupLoggerDirectionOutputSentencesGSV_Enter);
+            this.comboBoxGPSSetupOutputSentencesGSV.SelectedIndexChanged += new System.EventHandler(this.comboBoxGPSSetupOutputSentencesGSV_SelectedIndexChanged);
+            this.comboBoxGPSSetupOutputSentencesGSV.Enter += new System.EventHandler(this.comboBoxGPSSetupOutputSentencesGSV_Enter);
             // 
             // comboBoxGPSSetupOutputSentencesGLL
             // 
@@ -1317,8 +1310,8 @@ namespace SOLSAVO
             this.comboBoxGPSSetupOutputSentencesGLL.Name = "comboBoxGPSSetupOutputSentencesGLL";
             this.comboBoxGPSSetupOutputSentencesGLL.Size = new System.Drawing.Size(60, 23);
             this.comboBoxGPSSetupOutputSentencesGLL.TabIndex = 14;
-            this.comboBoxGPSSetupOutputSentencesGLL.SelectedIndexChanged += new System.EventHandler(this.comboBoxGPSSetupLoggerDirectionOutputSentencesGLL_SelectedIndexChanged);
-            this.comboBoxGPSSetupOutputSentencesGLL.Enter += new System.EventHandler(this.comboBoxGPSSetupLoggerDirectionOutputSentencesGLL_Enter);
+            this.comboBoxGPSSetupOutputSentencesGLL.SelectedIndexChanged += new System.EventHandler(this.comboBoxGPSSetupOutputSentencesGLL_SelectedIndexChanged);
+            this.comboBoxGPSSetupOutputSentencesGLL.Enter += new System.EventHandler(this.comboBoxGPSSetupOutputSentencesGLL_Enter);
             // 
             // comboBoxGPSSetupOutputSentencesRMC
             // 
@@ -1328,18 +1321,18 @@ namespace SOLSAVO
             this.comboBoxGPSSetupOutputSentencesRMC.Name = "comboBoxGPSSetupOutputSentencesRMC";
             this.comboBoxGPSSetupOutputSentencesRMC.Size = new System.Drawing.Size(60, 23);
             this.comboBoxGPSSetupOutputSentencesRMC.TabIndex = 18;
-            this.comboBoxGPSSetupOutputSentencesRMC.SelectedIndexChanged += new System.EventHandler(this.comboBoxGPSSetupLoggerDirectionOutputSentencesRMC_SelectedIndexChanged);
-            this.comboBoxGPSSetupOutputSentencesRMC.Enter += new System.EventHandler(this.comboBoxGPSSetupLoggerDirectionOutputSentencesRMC_Enter);
+            this.comboBoxGPSSetupOutputSentencesRMC.SelectedIndexChanged += new System.EventHandler(this.comboBoxGPSSetupOutputSentencesRMC_SelectedIndexChanged);
+            this.comboBoxGPSSetupOutputSentencesRMC.Enter += new System.EventHandler(this.comboBoxGPSSetupOutputSentencesRMC_Enter);
             // 
-            // labelSetupMenuDSCSetupPOSRequestGSV
+            // labelGPSSetupLoggerOutputSentencesGSV
             // 
-            this.labelSetupMenuDSCSetupPOSRequestGSV.AutoSize = true;
-            this.labelSetupMenuDSCSetupPOSRequestGSV.Location = new System.Drawing.Point(73, 439);
-            this.labelSetupMenuDSCSetupPOSRequestGSV.Name = "labelSetupMenuDSCSetupPOSRequestGSV";
-            this.labelSetupMenuDSCSetupPOSRequestGSV.Size = new System.Drawing.Size(31, 15);
-            this.labelSetupMenuDSCSetupPOSRequestGSV.TabIndex = 38;
-            this.labelSetupMenuDSCSetupPOSRequestGSV.Text = "GSV";
-            this.labelSetupMenuDSCSetupPOSRequestGSV.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelGPSSetupLoggerOutputSentencesGSV.AutoSize = true;
+            this.labelGPSSetupLoggerOutputSentencesGSV.Location = new System.Drawing.Point(73, 439);
+            this.labelGPSSetupLoggerOutputSentencesGSV.Name = "labelGPSSetupLoggerOutputSentencesGSV";
+            this.labelGPSSetupLoggerOutputSentencesGSV.Size = new System.Drawing.Size(31, 15);
+            this.labelGPSSetupLoggerOutputSentencesGSV.TabIndex = 38;
+            this.labelGPSSetupLoggerOutputSentencesGSV.Text = "GSV";
+            this.labelGPSSetupLoggerOutputSentencesGSV.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // labelGPSSetupLoggerOutputSentencesRMC
             // 
@@ -1405,7 +1398,7 @@ namespace SOLSAVO
             this.Controls.Add(this.comboBoxGPSSetupOutputSentencesGSV);
             this.Controls.Add(this.comboBoxGPSSetupOutputSentencesGLL);
             this.Controls.Add(this.comboBoxGPSSetupOutputSentencesRMC);
-            this.Controls.Add(this.labelSetupMenuDSCSetupPOSRequestGSV);
+            this.Controls.Add(this.labelGPSSetupLoggerOutputSentencesGSV);
             this.Controls.Add(this.labelGPSSetupLoggerOutputSentencesRMC);
             this.Controls.Add(this.labelGPSSetupLoggerOutputSentencesGGA);
             this.Controls.Add(this.labelGPSSetupLoggerOutputSentencesGLL);
@@ -1483,9 +1476,6 @@ namespace SOLSAVO
         private System.Windows.Forms.ComboBox comboBoxGPSSetupLocationFormat;
         private System.Windows.Forms.ComboBox comboBoxGPSSetupUnitPower;
         private System.Windows.Forms.Label labelGPSSetupLoggerDirection;
-        /// <summary>
-        /// Its handlers are the comboBoxGPSSetupLoggerDirection_* methods.
-        /// </summary>
         private System.Windows.Forms.ComboBox comboBoxGPSSetupDirection;
         private System.Windows.Forms.Label labelGPSSetupLoggerOutputSentences;
         private System.Windows.Forms.Label labelGPSSetupLoggerOutputSentencesDSCDSE;
@@ -1496,10 +1486,7 @@ namespace SOLSAVO
         private System.Windows.Forms.ComboBox comboBoxGPSSetupOutputSentencesGSV;
         private System.Windows.Forms.ComboBox comboBoxGPSSetupOutputSentencesGLL;
         private System.Windows.Forms.ComboBox comboBoxGPSSetupOutputSentencesRMC;
-        /// <summary>
-        /// This label shows the "GSV" caption in the Output Sentences group.
-        /// </summary>
-        private System.Windows.Forms.Label labelSetupMenuDSCSetupPOSRequestGSV;
+        private System.Windows.Forms.Label labelGPSSetupLoggerOutputSentencesGSV;
         private System.Windows.Forms.Label labelGPSSetupLoggerOutputSentencesRMC;
         private System.Windows.Forms.Label labelGPSSetupLoggerOutputSentencesGGA;
         private System.Windows.Forms.Label labelGPSSetupLoggerOutputSentencesGLL;
