@@ -99,204 +99,154 @@ namespace SOLSAVO
             // "1", which Enum.Parse matches against the member values. The member name from
             // ToString must equal a combo box item exactly, or the selection is not shown. The
             // same steps repeat for every menu, enable and power setting below.
-            YCE19Utility.IndividualReplyMenu individualReplyMenu_temp =   (YCE19Utility.IndividualReplyMenu) Enum.Parse(typeof(YCE19Utility.IndividualReplyMenu), Convert.ToInt32(individualReplyMenu).ToString());
-            this.comboBoxAdvancedSetupIndividualReplyMenu.SelectedItem = individualReplyMenu_temp.ToString();
+            this.comboBoxAdvancedSetupIndividualReplyMenu.SelectedItem = Enum.Parse(typeof(YCE19Utility.IndividualReplyMenu), Convert.ToInt32(individualReplyMenu).ToString()).ToString();
 
             bool individualACKMenu = (bool)dataManager.GetData(DataManager.DataManagerID.IndividualACKMenu);
-            YCE19Utility.IndividualACKMenu individualACKMenu_temp =   (YCE19Utility.IndividualACKMenu) Enum.Parse(typeof(YCE19Utility.IndividualACKMenu), Convert.ToInt32(individualACKMenu).ToString());
-            this.comboBoxAdvancedSetupIndividualACKMenu.SelectedItem = individualACKMenu_temp.ToString();
+            this.comboBoxAdvancedSetupIndividualACKMenu.SelectedItem = Enum.Parse(typeof(YCE19Utility.IndividualACKMenu), Convert.ToInt32(individualACKMenu).ToString()).ToString();
 
-            bool aLLShipCallDistressEnable = (bool)dataManager.GetData(DataManager.DataManagerID.ALLShipCallDistressEnable);
-            YCE19Utility.ALLShipsCallDistressEnable aLLShipCallDistressEnable_temp =   (YCE19Utility.ALLShipsCallDistressEnable) Enum.Parse(typeof(YCE19Utility.ALLShipsCallDistressEnable), Convert.ToInt32(aLLShipCallDistressEnable).ToString());
-            this.comboBoxAdvancedSetupAllShipsCallDistressEnable.SelectedItem = aLLShipCallDistressEnable_temp.ToString();
+            bool allShipCallDistressEnable = (bool)dataManager.GetData(DataManager.DataManagerID.ALLShipCallDistressEnable);
+            this.comboBoxAdvancedSetupAllShipsCallDistressEnable.SelectedItem = Enum.Parse(typeof(YCE19Utility.ALLShipsCallDistressEnable), Convert.ToInt32(allShipCallDistressEnable).ToString()).ToString();
 
-            bool aLLShipCallDistressPower = (bool)dataManager.GetData(DataManager.DataManagerID.ALLShipCallDistressPower);
-            YCE19Utility.ALLShipsCallDistressPower aLLShipCallDistressPower_temp =   (YCE19Utility.ALLShipsCallDistressPower) Enum.Parse(typeof(YCE19Utility.ALLShipsCallDistressPower), Convert.ToInt32(aLLShipCallDistressPower).ToString());
-            this.comboBoxAdvancedSetupAllShipsCallDistressPower.SelectedItem = aLLShipCallDistressPower_temp.ToString();
+            bool allShipCallDistressPower = (bool)dataManager.GetData(DataManager.DataManagerID.ALLShipCallDistressPower);
+            this.comboBoxAdvancedSetupAllShipsCallDistressPower.SelectedItem = Enum.Parse(typeof(YCE19Utility.ALLShipsCallDistressPower), Convert.ToInt32(allShipCallDistressPower).ToString()).ToString();
 
-            bool aLLShipCallUrgencyEnable = (bool)dataManager.GetData(DataManager.DataManagerID.ALLShipCallUrgencyEnable);
-            YCE19Utility.ALLShipsCallUrgencyEnable aLLShipCallUrgencyEnable_temp =   (YCE19Utility.ALLShipsCallUrgencyEnable) Enum.Parse(typeof(YCE19Utility.ALLShipsCallUrgencyEnable), Convert.ToInt32(aLLShipCallUrgencyEnable).ToString());
-            this.comboBoxAdvancedSetupAllShipsCallUrgencyEnable.SelectedItem = aLLShipCallUrgencyEnable_temp.ToString();
+            bool allShipCallUrgencyEnable = (bool)dataManager.GetData(DataManager.DataManagerID.ALLShipCallUrgencyEnable);
+            this.comboBoxAdvancedSetupAllShipsCallUrgencyEnable.SelectedItem = Enum.Parse(typeof(YCE19Utility.ALLShipsCallUrgencyEnable), Convert.ToInt32(allShipCallUrgencyEnable).ToString()).ToString();
 
-            bool aLLShipCallUrgencyPower = (bool)dataManager.GetData(DataManager.DataManagerID.ALLShipCallUrgencyPower);
-            YCE19Utility.ALLShipsCallUrgencyPower aLLShipCallUrgencyPower_temp =   (YCE19Utility.ALLShipsCallUrgencyPower) Enum.Parse(typeof(YCE19Utility.ALLShipsCallUrgencyPower), Convert.ToInt32(aLLShipCallUrgencyPower).ToString());
-            this.comboBoxAdvancedSetupAllShipsCallUrgencyPower.SelectedItem = aLLShipCallUrgencyPower_temp.ToString();
+            bool allShipCallUrgencyPower = (bool)dataManager.GetData(DataManager.DataManagerID.ALLShipCallUrgencyPower);
+            this.comboBoxAdvancedSetupAllShipsCallUrgencyPower.SelectedItem = Enum.Parse(typeof(YCE19Utility.ALLShipsCallUrgencyPower), Convert.ToInt32(allShipCallUrgencyPower).ToString()).ToString();
 
-            bool aLLShipCallSafetyEnable = (bool)dataManager.GetData(DataManager.DataManagerID.ALLShipCallSafetyEnable);
-            YCE19Utility.ALLShipsCallSafetyEnable aLLShipCallSafetyEnable_temp =   (YCE19Utility.ALLShipsCallSafetyEnable) Enum.Parse(typeof(YCE19Utility.ALLShipsCallSafetyEnable), Convert.ToInt32(aLLShipCallSafetyEnable).ToString());
-            this.comboBoxAdvancedSetupAllShipsCallSafetyEnable.SelectedItem = aLLShipCallSafetyEnable_temp.ToString();
+            bool allShipCallSafetyEnable = (bool)dataManager.GetData(DataManager.DataManagerID.ALLShipCallSafetyEnable);
+            this.comboBoxAdvancedSetupAllShipsCallSafetyEnable.SelectedItem = Enum.Parse(typeof(YCE19Utility.ALLShipsCallSafetyEnable), Convert.ToInt32(allShipCallSafetyEnable).ToString()).ToString();
 
-            bool aLLShipCallSafetyPower = (bool)dataManager.GetData(DataManager.DataManagerID.ALLShipCallSafetyPower);
-            YCE19Utility.ALLShipsCallSafetyPower aLLShipCallSafetyPower_temp =   (YCE19Utility.ALLShipsCallSafetyPower) Enum.Parse(typeof(YCE19Utility.ALLShipsCallSafetyPower), Convert.ToInt32(aLLShipCallSafetyPower).ToString());
-            this.comboBoxAdvancedSetupAllShipsCallSafetyPower.SelectedItem = aLLShipCallSafetyPower_temp.ToString();
+            bool allShipCallSafetyPower = (bool)dataManager.GetData(DataManager.DataManagerID.ALLShipCallSafetyPower);
+            this.comboBoxAdvancedSetupAllShipsCallSafetyPower.SelectedItem = Enum.Parse(typeof(YCE19Utility.ALLShipsCallSafetyPower), Convert.ToInt32(allShipCallSafetyPower).ToString()).ToString();
 
-            bool aLLShipCallRoutineEnable = (bool)dataManager.GetData(DataManager.DataManagerID.ALLShipCallRoutineEnable);
-            YCE19Utility.ALLShipsCallRoutineEnable aLLShipCallRoutineEnable_temp =   (YCE19Utility.ALLShipsCallRoutineEnable) Enum.Parse(typeof(YCE19Utility.ALLShipsCallRoutineEnable), Convert.ToInt32(aLLShipCallRoutineEnable).ToString());
-            this.comboBoxAdvancedSetupAllShipsCallRoutineEnable.SelectedItem = aLLShipCallRoutineEnable_temp.ToString();
+            bool allShipCallRoutineEnable = (bool)dataManager.GetData(DataManager.DataManagerID.ALLShipCallRoutineEnable);
+            this.comboBoxAdvancedSetupAllShipsCallRoutineEnable.SelectedItem = Enum.Parse(typeof(YCE19Utility.ALLShipsCallRoutineEnable), Convert.ToInt32(allShipCallRoutineEnable).ToString()).ToString();
 
-            bool aLLShipCallRoutinePower = (bool)dataManager.GetData(DataManager.DataManagerID.ALLShipCallRoutinePower);
-            YCE19Utility.ALLShipsCallRoutinePower aLLShipCallRoutinePower_temp =   (YCE19Utility.ALLShipsCallRoutinePower) Enum.Parse(typeof(YCE19Utility.ALLShipsCallRoutinePower), Convert.ToInt32(aLLShipCallRoutinePower).ToString());
-            this.comboBoxAdvancedSetupAllShipsCallRoutinePower.SelectedItem = aLLShipCallRoutinePower_temp.ToString();
+            bool allShipCallRoutinePower = (bool)dataManager.GetData(DataManager.DataManagerID.ALLShipCallRoutinePower);
+            this.comboBoxAdvancedSetupAllShipsCallRoutinePower.SelectedItem = Enum.Parse(typeof(YCE19Utility.ALLShipsCallRoutinePower), Convert.ToInt32(allShipCallRoutinePower).ToString()).ToString();
 
             bool indivisualCallDistressEnable = (bool)dataManager.GetData(DataManager.DataManagerID.IndividualCallDistressEnable);
-            YCE19Utility.IndividualCallDistressEnable indivisualCallDistressEnable_temp =   (YCE19Utility.IndividualCallDistressEnable) Enum.Parse(typeof(YCE19Utility.IndividualCallDistressEnable), Convert.ToInt32(indivisualCallDistressEnable).ToString());
-            this.comboBoxAdvancedSetupIndividualCallDistressEnable.SelectedItem = indivisualCallDistressEnable_temp.ToString();
+            this.comboBoxAdvancedSetupIndividualCallDistressEnable.SelectedItem = Enum.Parse(typeof(YCE19Utility.IndividualCallDistressEnable), Convert.ToInt32(indivisualCallDistressEnable).ToString()).ToString();
 
             bool indivisualCallDistressPower = (bool)dataManager.GetData(DataManager.DataManagerID.IndividualCallDistressPower);
-            YCE19Utility.IndividualCallDistressPower indivisualCallDistressPower_temp =   (YCE19Utility.IndividualCallDistressPower) Enum.Parse(typeof(YCE19Utility.IndividualCallDistressPower), Convert.ToInt32(indivisualCallDistressPower).ToString());
-            this.comboBoxAdvancedSetupIndividualCallDistressPower.SelectedItem = indivisualCallDistressPower_temp.ToString();
+            this.comboBoxAdvancedSetupIndividualCallDistressPower.SelectedItem = Enum.Parse(typeof(YCE19Utility.IndividualCallDistressPower), Convert.ToInt32(indivisualCallDistressPower).ToString()).ToString();
 
             bool indivisualCallUrgencyEnable = (bool)dataManager.GetData(DataManager.DataManagerID.IndividualCallUrgencyEnable);
-            YCE19Utility.IndividualCallUrgencyEnable indivisualCallUrgencyEnable_temp =   (YCE19Utility.IndividualCallUrgencyEnable) Enum.Parse(typeof(YCE19Utility.IndividualCallUrgencyEnable), Convert.ToInt32(indivisualCallUrgencyEnable).ToString());
-            this.comboBoxAdvancedSetupIndividualCallUrgencyEnable.SelectedItem = indivisualCallUrgencyEnable_temp.ToString();
+            this.comboBoxAdvancedSetupIndividualCallUrgencyEnable.SelectedItem = Enum.Parse(typeof(YCE19Utility.IndividualCallUrgencyEnable), Convert.ToInt32(indivisualCallUrgencyEnable).ToString()).ToString();
 
             bool indivisualCallUrgencyPower = (bool)dataManager.GetData(DataManager.DataManagerID.IndividualCallUrgencyPower);
-            YCE19Utility.IndividualCallUrgencyPower indivisualCallUrgencyPower_temp =   (YCE19Utility.IndividualCallUrgencyPower) Enum.Parse(typeof(YCE19Utility.IndividualCallUrgencyPower), Convert.ToInt32(indivisualCallUrgencyPower).ToString());
-            this.comboBoxAdvancedSetupIndividualCallUrgencyPower.SelectedItem = indivisualCallUrgencyPower_temp.ToString();
+            this.comboBoxAdvancedSetupIndividualCallUrgencyPower.SelectedItem = Enum.Parse(typeof(YCE19Utility.IndividualCallUrgencyPower), Convert.ToInt32(indivisualCallUrgencyPower).ToString()).ToString();
 
             bool indivisualCallSafetyEnable = (bool)dataManager.GetData(DataManager.DataManagerID.IndividualCallSafetyEnable);
-            YCE19Utility.IndividualCallSafetyEnable indivisualCallSafetyEnable_temp =   (YCE19Utility.IndividualCallSafetyEnable) Enum.Parse(typeof(YCE19Utility.IndividualCallSafetyEnable), Convert.ToInt32(indivisualCallSafetyEnable).ToString());
-            this.comboBoxAdvancedSetupIndividualCallSafetyEnable.SelectedItem = indivisualCallSafetyEnable_temp.ToString();
+            this.comboBoxAdvancedSetupIndividualCallSafetyEnable.SelectedItem = Enum.Parse(typeof(YCE19Utility.IndividualCallSafetyEnable), Convert.ToInt32(indivisualCallSafetyEnable).ToString()).ToString();
 
             bool indivisualCallSafetyPower = (bool)dataManager.GetData(DataManager.DataManagerID.IndividualCallSafetyPower);
-            YCE19Utility.IndividualCallSafetyPower indivisualCallSafetyPower_temp =   (YCE19Utility.IndividualCallSafetyPower) Enum.Parse(typeof(YCE19Utility.IndividualCallSafetyPower), Convert.ToInt32(indivisualCallSafetyPower).ToString());
-            this.comboBoxAdvancedSetupIndividualCallSafetyPower.SelectedItem = indivisualCallSafetyPower_temp.ToString();
+            this.comboBoxAdvancedSetupIndividualCallSafetyPower.SelectedItem = Enum.Parse(typeof(YCE19Utility.IndividualCallSafetyPower), Convert.ToInt32(indivisualCallSafetyPower).ToString()).ToString();
 
             bool indivisualCallRoutineEnable = (bool)dataManager.GetData(DataManager.DataManagerID.IndividualCallRoutineEnable);
-            YCE19Utility.IndividualCallRoutineEnable indivisualCallRoutineEnable_temp =   (YCE19Utility.IndividualCallRoutineEnable) Enum.Parse(typeof(YCE19Utility.IndividualCallRoutineEnable), Convert.ToInt32(indivisualCallRoutineEnable).ToString());
-            this.comboBoxAdvancedSetupIndividualCallRoutineEnable.SelectedItem = indivisualCallRoutineEnable_temp.ToString();
+            this.comboBoxAdvancedSetupIndividualCallRoutineEnable.SelectedItem = Enum.Parse(typeof(YCE19Utility.IndividualCallRoutineEnable), Convert.ToInt32(indivisualCallRoutineEnable).ToString()).ToString();
 
             bool indivisualCallRoutinePower = (bool)dataManager.GetData(DataManager.DataManagerID.IndividualCallRoutinePower);
-            YCE19Utility.IndividualCallRoutinePower indivisualCallRoutinePower_temp =   (YCE19Utility.IndividualCallRoutinePower) Enum.Parse(typeof(YCE19Utility.IndividualCallRoutinePower), Convert.ToInt32(indivisualCallRoutinePower).ToString());
-            this.comboBoxAdvancedSetupIndividualCallRoutinePower.SelectedItem = indivisualCallRoutinePower_temp.ToString();
+            this.comboBoxAdvancedSetupIndividualCallRoutinePower.SelectedItem = Enum.Parse(typeof(YCE19Utility.IndividualCallRoutinePower), Convert.ToInt32(indivisualCallRoutinePower).ToString()).ToString();
 
             bool groupCallDistressEnable = (bool)dataManager.GetData(DataManager.DataManagerID.GroupCallDistressEnable);
-            YCE19Utility.GroupCallDistressEnable groupCallDistressEnable_temp =   (YCE19Utility.GroupCallDistressEnable) Enum.Parse(typeof(YCE19Utility.GroupCallDistressEnable), Convert.ToInt32(groupCallDistressEnable).ToString());
-            this.comboBoxAdvancedSetupGroupCallDistressEnable.SelectedItem = groupCallDistressEnable_temp.ToString();
+            this.comboBoxAdvancedSetupGroupCallDistressEnable.SelectedItem = Enum.Parse(typeof(YCE19Utility.GroupCallDistressEnable), Convert.ToInt32(groupCallDistressEnable).ToString()).ToString();
 
             bool groupCallDistressPower = (bool)dataManager.GetData(DataManager.DataManagerID.GroupCallDistressPower);
-            YCE19Utility.GroupCallDistressPower groupCallDistressPower_temp =   (YCE19Utility.GroupCallDistressPower) Enum.Parse(typeof(YCE19Utility.GroupCallDistressPower), Convert.ToInt32(groupCallDistressPower).ToString());
-            this.comboBoxAdvancedSetupGroupCallDistressPower.SelectedItem = groupCallDistressPower_temp.ToString();
+            this.comboBoxAdvancedSetupGroupCallDistressPower.SelectedItem = Enum.Parse(typeof(YCE19Utility.GroupCallDistressPower), Convert.ToInt32(groupCallDistressPower).ToString()).ToString();
 
             bool groupCallUrgencyEnable = (bool)dataManager.GetData(DataManager.DataManagerID.GroupCallUrgencyEnable);
-            YCE19Utility.GroupCallUrgencyEnable groupCallUrgencyEnable_temp =   (YCE19Utility.GroupCallUrgencyEnable) Enum.Parse(typeof(YCE19Utility.GroupCallUrgencyEnable), Convert.ToInt32(groupCallUrgencyEnable).ToString());
-            this.comboBoxAdvancedSetupGroupCallUrgencyEnable.SelectedItem = groupCallUrgencyEnable_temp.ToString();
+            this.comboBoxAdvancedSetupGroupCallUrgencyEnable.SelectedItem = Enum.Parse(typeof(YCE19Utility.GroupCallUrgencyEnable), Convert.ToInt32(groupCallUrgencyEnable).ToString()).ToString();
 
             bool groupCallUrgencyPower = (bool)dataManager.GetData(DataManager.DataManagerID.GroupCallUrgencyPower);
-            YCE19Utility.GroupCallUrgencyPower groupCallUrgencyPower_temp =   (YCE19Utility.GroupCallUrgencyPower) Enum.Parse(typeof(YCE19Utility.GroupCallUrgencyPower), Convert.ToInt32(groupCallUrgencyPower).ToString());
-            this.comboBoxAdvancedSetupGroupCallUrgencyPower.SelectedItem = groupCallUrgencyPower_temp.ToString();
+            this.comboBoxAdvancedSetupGroupCallUrgencyPower.SelectedItem = Enum.Parse(typeof(YCE19Utility.GroupCallUrgencyPower), Convert.ToInt32(groupCallUrgencyPower).ToString()).ToString();
 
             bool groupCallSafetyEnable = (bool)dataManager.GetData(DataManager.DataManagerID.GroupCallSafetyEnable);
-            YCE19Utility.GroupCallSafetyEnable groupCallSafetyEnable_temp =   (YCE19Utility.GroupCallSafetyEnable) Enum.Parse(typeof(YCE19Utility.GroupCallSafetyEnable), Convert.ToInt32(groupCallSafetyEnable).ToString());
-            this.comboBoxAdvancedSetupGroupCallSafetyEnable.SelectedItem = groupCallSafetyEnable_temp.ToString();
+            this.comboBoxAdvancedSetupGroupCallSafetyEnable.SelectedItem = Enum.Parse(typeof(YCE19Utility.GroupCallSafetyEnable), Convert.ToInt32(groupCallSafetyEnable).ToString()).ToString();
 
             bool groupCallSafetyPower = (bool)dataManager.GetData(DataManager.DataManagerID.GroupCallSafetyPower);
-            YCE19Utility.GroupCallSafetyPower groupCallSafetyPower_temp =   (YCE19Utility.GroupCallSafetyPower) Enum.Parse(typeof(YCE19Utility.GroupCallSafetyPower), Convert.ToInt32(groupCallSafetyPower).ToString());
-            this.comboBoxAdvancedSetupGroupCallSafetyPower.SelectedItem = groupCallSafetyPower_temp.ToString();
+            this.comboBoxAdvancedSetupGroupCallSafetyPower.SelectedItem = Enum.Parse(typeof(YCE19Utility.GroupCallSafetyPower), Convert.ToInt32(groupCallSafetyPower).ToString()).ToString();
 
             bool groupCallRoutineEnable = (bool)dataManager.GetData(DataManager.DataManagerID.GroupCallRoutineEnable);
-            YCE19Utility.GroupCallRoutineEnable groupCallRoutineEnable_temp =   (YCE19Utility.GroupCallRoutineEnable) Enum.Parse(typeof(YCE19Utility.GroupCallRoutineEnable), Convert.ToInt32(groupCallRoutineEnable).ToString());
-            this.comboBoxAdvancedSetupGroupCallRoutineEnable.SelectedItem = groupCallRoutineEnable_temp.ToString();
+            this.comboBoxAdvancedSetupGroupCallRoutineEnable.SelectedItem = Enum.Parse(typeof(YCE19Utility.GroupCallRoutineEnable), Convert.ToInt32(groupCallRoutineEnable).ToString()).ToString();
 
             bool groupCallRoutinePower = (bool)dataManager.GetData(DataManager.DataManagerID.GroupCallRoutinePower);
-            YCE19Utility.GroupCallRoutinePower groupCallRoutinePower_temp =   (YCE19Utility.GroupCallRoutinePower) Enum.Parse(typeof(YCE19Utility.GroupCallRoutinePower), Convert.ToInt32(groupCallRoutinePower).ToString());
-            this.comboBoxAdvancedSetupGroupCallRoutinePower.SelectedItem = groupCallRoutinePower_temp.ToString();
+            this.comboBoxAdvancedSetupGroupCallRoutinePower.SelectedItem = Enum.Parse(typeof(YCE19Utility.GroupCallRoutinePower), Convert.ToInt32(groupCallRoutinePower).ToString()).ToString();
 
             bool posRequestCallDistressEnable = (bool)dataManager.GetData(DataManager.DataManagerID.PositionRequestCallDistressEnable);
-            YCE19Utility.PositionRequestCallDistressEnable posRequestCallDistressEnable_temp =   (YCE19Utility.PositionRequestCallDistressEnable) Enum.Parse(typeof(YCE19Utility.PositionRequestCallDistressEnable), Convert.ToInt32(posRequestCallDistressEnable).ToString());
-            this.comboBoxAdvancedSetupPositionRequestCallDistressEnable.SelectedItem = posRequestCallDistressEnable_temp.ToString();
+            this.comboBoxAdvancedSetupPositionRequestCallDistressEnable.SelectedItem = Enum.Parse(typeof(YCE19Utility.PositionRequestCallDistressEnable), Convert.ToInt32(posRequestCallDistressEnable).ToString()).ToString();
 
             bool posRequestCallDistressPower = (bool)dataManager.GetData(DataManager.DataManagerID.PositionRequestCallDistressPower);
-            YCE19Utility.PositionRequestCallDistressPower posRequestCallDistressPower_temp =   (YCE19Utility.PositionRequestCallDistressPower) Enum.Parse(typeof(YCE19Utility.PositionRequestCallDistressPower), Convert.ToInt32(posRequestCallDistressPower).ToString());
-            this.comboBoxAdvancedSetupPositionRequestCallDistressPower.SelectedItem = posRequestCallDistressPower_temp.ToString();
+            this.comboBoxAdvancedSetupPositionRequestCallDistressPower.SelectedItem = Enum.Parse(typeof(YCE19Utility.PositionRequestCallDistressPower), Convert.ToInt32(posRequestCallDistressPower).ToString()).ToString();
 
             bool posRequestCallUrgencyEnable = (bool)dataManager.GetData(DataManager.DataManagerID.PositionRequestCallUrgencyEnable);
-            YCE19Utility.PositionRequestCallUrgencyEnable posRequestCallUrgencyEnable_temp =   (YCE19Utility.PositionRequestCallUrgencyEnable) Enum.Parse(typeof(YCE19Utility.PositionRequestCallUrgencyEnable), Convert.ToInt32(posRequestCallUrgencyEnable).ToString());
-            this.comboBoxAdvancedSetupPositionRequestCallUrgencyEnable.SelectedItem = posRequestCallUrgencyEnable_temp.ToString();
+            this.comboBoxAdvancedSetupPositionRequestCallUrgencyEnable.SelectedItem = Enum.Parse(typeof(YCE19Utility.PositionRequestCallUrgencyEnable), Convert.ToInt32(posRequestCallUrgencyEnable).ToString()).ToString();
 
             bool posRequestCallUrgencyPower = (bool)dataManager.GetData(DataManager.DataManagerID.PositionRequestCallUrgencyPower);
-            YCE19Utility.PositionRequestCallUrgencyPower posRequestCallUrgencyPower_temp =   (YCE19Utility.PositionRequestCallUrgencyPower) Enum.Parse(typeof(YCE19Utility.PositionRequestCallUrgencyPower), Convert.ToInt32(posRequestCallUrgencyPower).ToString());
-            this.comboBoxAdvancedSetupPositionRequestCallUrgencyPower.SelectedItem = posRequestCallUrgencyPower_temp.ToString();
+            this.comboBoxAdvancedSetupPositionRequestCallUrgencyPower.SelectedItem = Enum.Parse(typeof(YCE19Utility.PositionRequestCallUrgencyPower), Convert.ToInt32(posRequestCallUrgencyPower).ToString()).ToString();
 
             bool posRequestCallSafetyEnable = (bool)dataManager.GetData(DataManager.DataManagerID.PositionRequestCallSafetyEnable);
-            YCE19Utility.PositionRequestCallSafetyEnable posRequestCallSafetyEnable_temp =   (YCE19Utility.PositionRequestCallSafetyEnable) Enum.Parse(typeof(YCE19Utility.PositionRequestCallSafetyEnable), Convert.ToInt32(posRequestCallSafetyEnable).ToString());
-            this.comboBoxAdvancedSetupPositionRequestCallSafetyEnable.SelectedItem = posRequestCallSafetyEnable_temp.ToString();
+            this.comboBoxAdvancedSetupPositionRequestCallSafetyEnable.SelectedItem = Enum.Parse(typeof(YCE19Utility.PositionRequestCallSafetyEnable), Convert.ToInt32(posRequestCallSafetyEnable).ToString()).ToString();
 
             bool posRequestCallSafetyPower = (bool)dataManager.GetData(DataManager.DataManagerID.PositionRequestCallSafetyPower);
-            YCE19Utility.PositionRequestCallSafetyPower posRequestCallSafetyPower_temp =   (YCE19Utility.PositionRequestCallSafetyPower) Enum.Parse(typeof(YCE19Utility.PositionRequestCallSafetyPower), Convert.ToInt32(posRequestCallSafetyPower).ToString());
-            this.comboBoxAdvancedSetupPositionRequestCallSafetyPower.SelectedItem = posRequestCallSafetyPower_temp.ToString();
+            this.comboBoxAdvancedSetupPositionRequestCallSafetyPower.SelectedItem = Enum.Parse(typeof(YCE19Utility.PositionRequestCallSafetyPower), Convert.ToInt32(posRequestCallSafetyPower).ToString()).ToString();
 
             bool posRequestCallRoutineEnable = (bool)dataManager.GetData(DataManager.DataManagerID.PositionRequestCallRoutineEnable);
-            YCE19Utility.PositionRequestCallRoutineEnable posRequestCallRoutineEnable_temp =   (YCE19Utility.PositionRequestCallRoutineEnable) Enum.Parse(typeof(YCE19Utility.PositionRequestCallRoutineEnable), Convert.ToInt32(posRequestCallRoutineEnable).ToString());
-            this.comboBoxAdvancedSetupPositionRequestCallRoutineEnable.SelectedItem = posRequestCallRoutineEnable_temp.ToString();
+            this.comboBoxAdvancedSetupPositionRequestCallRoutineEnable.SelectedItem = Enum.Parse(typeof(YCE19Utility.PositionRequestCallRoutineEnable), Convert.ToInt32(posRequestCallRoutineEnable).ToString()).ToString();
 
             bool posRequestCallRoutinePower = (bool)dataManager.GetData(DataManager.DataManagerID.PositionRequestCallRoutinePower);
-            YCE19Utility.PositionRequestCallRoutinePower posRequestCallRoutinePower_temp =   (YCE19Utility.PositionRequestCallRoutinePower) Enum.Parse(typeof(YCE19Utility.PositionRequestCallRoutinePower), Convert.ToInt32(posRequestCallRoutinePower).ToString());
-            this.comboBoxAdvancedSetupPositionRequestCallRoutinePower.SelectedItem = posRequestCallRoutinePower_temp.ToString();
+            this.comboBoxAdvancedSetupPositionRequestCallRoutinePower.SelectedItem = Enum.Parse(typeof(YCE19Utility.PositionRequestCallRoutinePower), Convert.ToInt32(posRequestCallRoutinePower).ToString()).ToString();
 
             bool posReportCallDistressEnable = (bool)dataManager.GetData(DataManager.DataManagerID.PositionReportCallDistressEnable);
-            YCE19Utility.PositionReportCallDistressEnable posReportCallDistressEnable_temp =   (YCE19Utility.PositionReportCallDistressEnable) Enum.Parse(typeof(YCE19Utility.PositionReportCallDistressEnable), Convert.ToInt32(posReportCallDistressEnable).ToString());
-            this.comboBoxAdvancedSetupPositionReportCallDistressEnable.SelectedItem = posReportCallDistressEnable_temp.ToString();
+            this.comboBoxAdvancedSetupPositionReportCallDistressEnable.SelectedItem = Enum.Parse(typeof(YCE19Utility.PositionReportCallDistressEnable), Convert.ToInt32(posReportCallDistressEnable).ToString()).ToString();
 
             bool posReportCallDistressPower = (bool)dataManager.GetData(DataManager.DataManagerID.PositionReportCallDistressPower);
-            YCE19Utility.PositionReportCallDistressPower posReportCallDistressPower_temp =   (YCE19Utility.PositionReportCallDistressPower) Enum.Parse(typeof(YCE19Utility.PositionReportCallDistressPower), Convert.ToInt32(posReportCallDistressPower).ToString());
-            this.comboBoxAdvancedSetupPositionReportCallDistressPower.SelectedItem = posReportCallDistressPower_temp.ToString();
+            this.comboBoxAdvancedSetupPositionReportCallDistressPower.SelectedItem = Enum.Parse(typeof(YCE19Utility.PositionReportCallDistressPower), Convert.ToInt32(posReportCallDistressPower).ToString()).ToString();
 
             bool posReportCallUrgencyEnable = (bool)dataManager.GetData(DataManager.DataManagerID.PositionReportCallUrgencyEnable);
-            YCE19Utility.PositionReportCallUrgencyEnable posReportCallUrgencyEnable_temp =   (YCE19Utility.PositionReportCallUrgencyEnable) Enum.Parse(typeof(YCE19Utility.PositionReportCallUrgencyEnable), Convert.ToInt32(posReportCallUrgencyEnable).ToString());
-            this.comboBoxAdvancedSetupPositionReportCallUrgencyEnable.SelectedItem = posReportCallUrgencyEnable_temp.ToString();
+            this.comboBoxAdvancedSetupPositionReportCallUrgencyEnable.SelectedItem = Enum.Parse(typeof(YCE19Utility.PositionReportCallUrgencyEnable), Convert.ToInt32(posReportCallUrgencyEnable).ToString()).ToString();
 
             bool posReportCallUrgencyPower = (bool)dataManager.GetData(DataManager.DataManagerID.PositionReportCallUrgencyPower);
-            YCE19Utility.PositionReportCallUrgencyPower posReportCallUrgencyPower_temp =   (YCE19Utility.PositionReportCallUrgencyPower) Enum.Parse(typeof(YCE19Utility.PositionReportCallUrgencyPower), Convert.ToInt32(posReportCallUrgencyPower).ToString());
-            this.comboBoxAdvancedSetupPositionReportCallUrgencyPower.SelectedItem = posReportCallUrgencyPower_temp.ToString();
+            this.comboBoxAdvancedSetupPositionReportCallUrgencyPower.SelectedItem = Enum.Parse(typeof(YCE19Utility.PositionReportCallUrgencyPower), Convert.ToInt32(posReportCallUrgencyPower).ToString()).ToString();
 
             bool posReportCallSafetyEnable = (bool)dataManager.GetData(DataManager.DataManagerID.PositionReportCallSafetyEnable);
-            YCE19Utility.PositionReportCallSafetyEnable posReportCallSafetyEnable_temp =   (YCE19Utility.PositionReportCallSafetyEnable) Enum.Parse(typeof(YCE19Utility.PositionReportCallSafetyEnable), Convert.ToInt32(posReportCallSafetyEnable).ToString());
-            this.comboBoxAdvancedSetupPositionReportCallSafetyEnable.SelectedItem = posReportCallSafetyEnable_temp.ToString();
+            this.comboBoxAdvancedSetupPositionReportCallSafetyEnable.SelectedItem = Enum.Parse(typeof(YCE19Utility.PositionReportCallSafetyEnable), Convert.ToInt32(posReportCallSafetyEnable).ToString()).ToString();
 
             bool posReportCallSafetyPower = (bool)dataManager.GetData(DataManager.DataManagerID.PositionReportCallSafetyPower);
-            YCE19Utility.PositionReportCallSafetyPower posReportCallSafetyPower_temp =   (YCE19Utility.PositionReportCallSafetyPower) Enum.Parse(typeof(YCE19Utility.PositionReportCallSafetyPower), Convert.ToInt32(posReportCallSafetyPower).ToString());
-            this.comboBoxAdvancedSetupPositionReportCallSafetyPower.SelectedItem = posReportCallSafetyPower_temp.ToString();
+            this.comboBoxAdvancedSetupPositionReportCallSafetyPower.SelectedItem = Enum.Parse(typeof(YCE19Utility.PositionReportCallSafetyPower), Convert.ToInt32(posReportCallSafetyPower).ToString()).ToString();
 
             bool posReportCallRoutineEnable = (bool)dataManager.GetData(DataManager.DataManagerID.PositionReportCallRoutineEnable);
-            YCE19Utility.PositionReportCallRoutineEnable posReportCallRoutineEnable_temp =   (YCE19Utility.PositionReportCallRoutineEnable) Enum.Parse(typeof(YCE19Utility.PositionReportCallRoutineEnable), Convert.ToInt32(posReportCallRoutineEnable).ToString());
-            this.comboBoxAdvancedSetupPositionReportCallRoutineEnable.SelectedItem = posReportCallRoutineEnable_temp.ToString();
+            this.comboBoxAdvancedSetupPositionReportCallRoutineEnable.SelectedItem = Enum.Parse(typeof(YCE19Utility.PositionReportCallRoutineEnable), Convert.ToInt32(posReportCallRoutineEnable).ToString()).ToString();
 
             bool posReportCallRoutinePower = (bool)dataManager.GetData(DataManager.DataManagerID.PositionReportCallRoutinePower);
-            YCE19Utility.PositionReportCallRoutinePower posReportCallRoutinePower_temp =   (YCE19Utility.PositionReportCallRoutinePower) Enum.Parse(typeof(YCE19Utility.PositionReportCallRoutinePower), Convert.ToInt32(posReportCallRoutinePower).ToString());
-            this.comboBoxAdvancedSetupPositionReportCallRoutinePower.SelectedItem = posReportCallRoutinePower_temp.ToString();
+            this.comboBoxAdvancedSetupPositionReportCallRoutinePower.SelectedItem = Enum.Parse(typeof(YCE19Utility.PositionReportCallRoutinePower), Convert.ToInt32(posReportCallRoutinePower).ToString()).ToString();
 
             bool testCallDistressEnable = (bool)dataManager.GetData(DataManager.DataManagerID.TestCallDistressEnable);
-            YCE19Utility.TestCallDistressEnable testCallDistressEnable_temp =   (YCE19Utility.TestCallDistressEnable) Enum.Parse(typeof(YCE19Utility.TestCallDistressEnable), Convert.ToInt32(testCallDistressEnable).ToString());
-            this.comboBoxAdvancedSetupTestCallDistressEnable.SelectedItem = testCallDistressEnable_temp.ToString();
+            this.comboBoxAdvancedSetupTestCallDistressEnable.SelectedItem = Enum.Parse(typeof(YCE19Utility.TestCallDistressEnable), Convert.ToInt32(testCallDistressEnable).ToString()).ToString();
 
             bool testCallDistressPower = (bool)dataManager.GetData(DataManager.DataManagerID.TestCallDistressPower);
-            YCE19Utility.TestCallDistressPower testCallDistressPower_temp =   (YCE19Utility.TestCallDistressPower) Enum.Parse(typeof(YCE19Utility.TestCallDistressPower), Convert.ToInt32(testCallDistressPower).ToString());
-            this.comboBoxAdvancedSetupTestCallDistressPower.SelectedItem = testCallDistressPower_temp.ToString();
+            this.comboBoxAdvancedSetupTestCallDistressPower.SelectedItem = Enum.Parse(typeof(YCE19Utility.TestCallDistressPower), Convert.ToInt32(testCallDistressPower).ToString()).ToString();
 
             bool testCallUrgencyEnable = (bool)dataManager.GetData(DataManager.DataManagerID.TestCallUrgencyEnable);
-            YCE19Utility.TestCallUrgencyEnable testCallUrgencyEnable_temp =   (YCE19Utility.TestCallUrgencyEnable) Enum.Parse(typeof(YCE19Utility.TestCallUrgencyEnable), Convert.ToInt32(testCallUrgencyEnable).ToString());
-            this.comboBoxAdvancedSetupTestCallUrgencyEnable.SelectedItem = testCallUrgencyEnable_temp.ToString();
+            this.comboBoxAdvancedSetupTestCallUrgencyEnable.SelectedItem = Enum.Parse(typeof(YCE19Utility.TestCallUrgencyEnable), Convert.ToInt32(testCallUrgencyEnable).ToString()).ToString();
 
             bool testCallUrgencyPower = (bool)dataManager.GetData(DataManager.DataManagerID.TestCallUrgencyPower);
-            YCE19Utility.TestCallUrgencyPower testCallUrgencyPower_temp =   (YCE19Utility.TestCallUrgencyPower) Enum.Parse(typeof(YCE19Utility.TestCallUrgencyPower), Convert.ToInt32(testCallUrgencyPower).ToString());
-            this.comboBoxAdvancedSetupTestCallUrgencyPower.SelectedItem = testCallUrgencyPower_temp.ToString();
+            this.comboBoxAdvancedSetupTestCallUrgencyPower.SelectedItem = Enum.Parse(typeof(YCE19Utility.TestCallUrgencyPower), Convert.ToInt32(testCallUrgencyPower).ToString()).ToString();
 
             bool testCallSafetyEnable = (bool)dataManager.GetData(DataManager.DataManagerID.TestCallSafetyEnable);
-            YCE19Utility.TestCallSafetyEnable testCallSafetyEnable_temp =   (YCE19Utility.TestCallSafetyEnable) Enum.Parse(typeof(YCE19Utility.TestCallSafetyEnable), Convert.ToInt32(testCallSafetyEnable).ToString());
-            this.comboBoxAdvancedSetupTestCallSafetyEnable.SelectedItem = testCallSafetyEnable_temp.ToString();
+            this.comboBoxAdvancedSetupTestCallSafetyEnable.SelectedItem = Enum.Parse(typeof(YCE19Utility.TestCallSafetyEnable), Convert.ToInt32(testCallSafetyEnable).ToString()).ToString();
 
             bool testCallSafetyPower = (bool)dataManager.GetData(DataManager.DataManagerID.TestCallSafetyPower);
-            YCE19Utility.TestCallSafetyPower testCallSafetyPower_temp =   (YCE19Utility.TestCallSafetyPower) Enum.Parse(typeof(YCE19Utility.TestCallSafetyPower), Convert.ToInt32(testCallSafetyPower).ToString());
-            this.comboBoxAdvancedSetupTestCallSafetyPower.SelectedItem = testCallSafetyPower_temp.ToString();
+            this.comboBoxAdvancedSetupTestCallSafetyPower.SelectedItem = Enum.Parse(typeof(YCE19Utility.TestCallSafetyPower), Convert.ToInt32(testCallSafetyPower).ToString()).ToString();
 
             bool testCallRoutineEnable = (bool)dataManager.GetData(DataManager.DataManagerID.TestCallRoutineEnable);
-            YCE19Utility.TestCallRoutineEnable testCallRoutineEnable_temp =   (YCE19Utility.TestCallRoutineEnable) Enum.Parse(typeof(YCE19Utility.TestCallRoutineEnable), Convert.ToInt32(testCallRoutineEnable).ToString());
-            this.comboBoxAdvancedSetupTestCallRoutineEnable.SelectedItem = testCallRoutineEnable_temp.ToString();
+            this.comboBoxAdvancedSetupTestCallRoutineEnable.SelectedItem = Enum.Parse(typeof(YCE19Utility.TestCallRoutineEnable), Convert.ToInt32(testCallRoutineEnable).ToString()).ToString();
 
             bool testCallRoutinePower = (bool)dataManager.GetData(DataManager.DataManagerID.TestCallRoutinePower);
-            YCE19Utility.TestCallRoutinePower testCallRoutinePower_temp =   (YCE19Utility.TestCallRoutinePower) Enum.Parse(typeof(YCE19Utility.TestCallRoutinePower), Convert.ToInt32(testCallRoutinePower).ToString());
-            this.comboBoxAdvancedSetupTestCallRoutinePower.SelectedItem = testCallRoutinePower_temp.ToString();
+            this.comboBoxAdvancedSetupTestCallRoutinePower.SelectedItem = Enum.Parse(typeof(YCE19Utility.TestCallRoutinePower), Convert.ToInt32(testCallRoutinePower).ToString()).ToString();
 
             // These are the receive filters for each call type and priority. Convert.ToBoolean
             // accepts any IConvertible, for example an int 0 or 1, and returns false for null.

@@ -70,7 +70,7 @@ namespace SOLSAVO
         /// Starting TX Mode
         /// </summary>
         private System.Windows.Forms.Label labelAdvancedSetupStartingTXMode;
-        private System.Windows.Forms.Label labelDSCLogDataLine1;
+        private System.Windows.Forms.Label labelAdvancedSetupLine1;
         /// <summary>
         /// Serial Number
         /// </summary>
@@ -87,7 +87,7 @@ namespace SOLSAVO
         /// Production Date
         /// </summary>
         private TextBox textBoxAdvancedSetupProductionDate;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label labelAdvancedSetupLine2;
         private System.Windows.Forms.Label labelAdvancedSetupFactoryResetDisplay;
         private System.Windows.Forms.Label labelAdvancedSetupRegionModeDisplay;
         private System.Windows.Forms.Label labelAdvancedSetupScramblerFunction;
@@ -128,12 +128,12 @@ namespace SOLSAVO
             this.checkBoxAdvancedSetupGroup2 = new System.Windows.Forms.CheckBox();
             this.checkBoxAdvancedSetupGroup3 = new System.Windows.Forms.CheckBox();
             this.labelAdvancedSetupStartingTXMode = new System.Windows.Forms.Label();
-            this.labelDSCLogDataLine1 = new System.Windows.Forms.Label();
+            this.labelAdvancedSetupLine1 = new System.Windows.Forms.Label();
             this.labelAdvancedSetupSerialNumber = new System.Windows.Forms.Label();
             this.labelAdvancedSetupProductionDate = new System.Windows.Forms.Label();
             this.textBoxAdvancedSetupSerialNumber = new System.Windows.Forms.TextBox();
             this.textBoxAdvancedSetupProductionDate = new System.Windows.Forms.TextBox();
-            this.label1 = new System.Windows.Forms.Label();
+            this.labelAdvancedSetupLine2 = new System.Windows.Forms.Label();
             this.labelAdvancedSetupFactoryResetDisplay = new System.Windows.Forms.Label();
             this.labelAdvancedSetupRegionModeDisplay = new System.Windows.Forms.Label();
             this.labelAdvancedSetupScramblerFunction = new System.Windows.Forms.Label();
@@ -274,13 +274,13 @@ namespace SOLSAVO
             this.labelAdvancedSetupStartingTXMode.Text = "■ Starting TX Mode";
             this.labelAdvancedSetupStartingTXMode.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // labelDSCLogDataLine1
+            // labelAdvancedSetupLine1
             // 
-            this.labelDSCLogDataLine1.BackColor = System.Drawing.Color.Black;
-            this.labelDSCLogDataLine1.Location = new System.Drawing.Point(12, 47);
-            this.labelDSCLogDataLine1.Name = "labelDSCLogDataLine1";
-            this.labelDSCLogDataLine1.Size = new System.Drawing.Size(505, 1);
-            this.labelDSCLogDataLine1.TabIndex = 17;
+            this.labelAdvancedSetupLine1.BackColor = System.Drawing.Color.Black;
+            this.labelAdvancedSetupLine1.Location = new System.Drawing.Point(12, 47);
+            this.labelAdvancedSetupLine1.Name = "labelAdvancedSetupLine1";
+            this.labelAdvancedSetupLine1.Size = new System.Drawing.Size(505, 1);
+            this.labelAdvancedSetupLine1.TabIndex = 17;
             // 
             // labelAdvancedSetupSerialNumber
             // 
@@ -320,13 +320,13 @@ namespace SOLSAVO
             this.textBoxAdvancedSetupProductionDate.Size = new System.Drawing.Size(105, 21);
             this.textBoxAdvancedSetupProductionDate.TabIndex = 68;
             // 
-            // label1
+            // labelAdvancedSetupLine2
             // 
-            this.label1.BackColor = System.Drawing.Color.Black;
-            this.label1.Location = new System.Drawing.Point(10, 335);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(505, 1);
-            this.label1.TabIndex = 69;
+            this.labelAdvancedSetupLine2.BackColor = System.Drawing.Color.Black;
+            this.labelAdvancedSetupLine2.Location = new System.Drawing.Point(10, 335);
+            this.labelAdvancedSetupLine2.Name = "labelAdvancedSetupLine2";
+            this.labelAdvancedSetupLine2.Size = new System.Drawing.Size(505, 1);
+            this.labelAdvancedSetupLine2.TabIndex = 69;
             // 
             // labelAdvancedSetupFactoryResetDisplay
             // 
@@ -431,12 +431,12 @@ namespace SOLSAVO
             this.Controls.Add(this.labelAdvancedSetupScramblerFunction);
             this.Controls.Add(this.labelAdvancedSetupRegionModeDisplay);
             this.Controls.Add(this.labelAdvancedSetupFactoryResetDisplay);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.labelAdvancedSetupLine2);
             this.Controls.Add(this.textBoxAdvancedSetupProductionDate);
             this.Controls.Add(this.textBoxAdvancedSetupSerialNumber);
             this.Controls.Add(this.labelAdvancedSetupProductionDate);
             this.Controls.Add(this.labelAdvancedSetupSerialNumber);
-            this.Controls.Add(this.labelDSCLogDataLine1);
+            this.Controls.Add(this.labelAdvancedSetupLine1);
             this.Controls.Add(this.checkBoxAdvancedSetupGroup3);
             this.Controls.Add(this.checkBoxAdvancedSetupGroup2);
             this.Controls.Add(this.checkBoxAdvancedSetupGroup1);

@@ -98,28 +98,25 @@ namespace SOLSAVO
             int scan = (int)dataManager.GetData(DataManager.DataManagerID.Scan);
             // A digit string parses even when the enum has no such member. Its ToString is then
             // just the digits, which match no combo item.
-            YCE19Utility.Scan sc = (YCE19Utility.Scan)Enum.Parse(typeof(YCE19Utility.Scan), scan.ToString());
-            comboBoxAdvancedSetupSCAN.SelectedItem = sc.ToString();
+            comboBoxAdvancedSetupSCAN.SelectedItem = Enum.Parse(typeof(YCE19Utility.Scan), scan.ToString()).ToString();
 
             int dualWatch = (int)dataManager.GetData(DataManager.DataManagerID.DualWatch);
-            YCE19Utility.DualWatch dw = (YCE19Utility.DualWatch)Enum.Parse(typeof(YCE19Utility.DualWatch), dualWatch.ToString());
-            comboBoxAdvancedSetupDualWatch.SelectedItem = dw.ToString();
+            comboBoxAdvancedSetupDualWatch.SelectedItem = Enum.Parse(typeof(YCE19Utility.DualWatch), dualWatch.ToString()).ToString();
 
             checkBoxAdvancedSetupFactoryResetDisplay.Checked = Convert.ToBoolean(dataManager.GetData(DataManager.DataManagerID.FactoryResetDisplay));
             checkBoxAdvancedSetupRegionModeDisplay.Checked = Convert.ToBoolean(dataManager.GetData(DataManager.DataManagerID.RegionModeDisplay));
 
             int scrambler = (int)dataManager.GetData(DataManager.DataManagerID.Scrambler);
-            // A stored ScramblerDefaultEnable value is shown as the member whose value is 1.
+            // A stored ScramblerDefaultEnable value is shown as ENABLE.
             // Refresh does not write it back because _Initializing is set. The stored value only
             // changes to the plain enum value once the user picks an entry.
             if (scrambler == YCE19Utility.ScramblerDefaultEnable)
             {
-                scrambler = 1;
+                scrambler = (int)YCE19Utility.Scrambler.ENABLE;
             }
             // After the mapping above, the stored value is parsed as a Scrambler member, and its
             // name selects the combo item.
-            YCE19Utility.Scrambler s = (YCE19Utility.Scrambler)System.Enum.Parse(typeof(YCE19Utility.Scrambler), scrambler.ToString());
-            comboBoxAdvancedSetupScramblerFunction.SelectedItem = s.ToString();
+            comboBoxAdvancedSetupScramblerFunction.SelectedItem = Enum.Parse(typeof(YCE19Utility.Scrambler), scrambler.ToString()).ToString();
 
             // The flag is cleared before base.Refresh; the repaint does not raise the Changed
             // handlers.
