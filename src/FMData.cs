@@ -34,7 +34,7 @@ namespace SOLSAVO
             Index = 0;
             this.Frequency = "";
             this.NAME = "";
-            this.Enable = 0;
+            this.Enable = (byte)YCE19Utility.FMDataEnable.DISABLE;
         }
     }
 }

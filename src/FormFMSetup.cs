@@ -128,9 +128,9 @@ namespace SOLSAVO
             }
 
             //編集・削除ボタン
-            int selectRows = dataGridViewFMSetup.SelectedRows.Count;
+            int selectedRowCount = dataGridViewFMSetup.SelectedRows.Count;
             //編集は一行のみ選択時に有効
-            if (selectRows == 1)
+            if (selectedRowCount == 1)
             {
                 buttonFMSetupEDIT.Enabled = true;
             }
@@ -140,7 +140,7 @@ namespace SOLSAVO
             }
 
             //削除は一行以上選択時に有効
-            if (selectRows >= 1)
+            if (selectedRowCount >= 1)
             {
                 buttonFMSetupDELETE.Enabled = true;
             }
@@ -279,8 +279,8 @@ namespace SOLSAVO
                 // removed, and only one match is needed.
                 if (lastPresetChannel == index + 1)
                 {
-                    mgr.SetData(DataManager.DataManagerID.FMLastPresetChannel, (int)255);
-                    mgr.SetData(DataManager.DataManagerID.FMLastFrequency, (int)0xFFFFFF);
+                    mgr.SetData(DataManager.DataManagerID.FMLastPresetChannel, 255);
+                    mgr.SetData(DataManager.DataManagerID.FMLastFrequency, 0xFFFFFF);
                     break;
                 }
             }

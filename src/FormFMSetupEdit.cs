@@ -114,17 +114,15 @@ namespace SOLSAVO
                 //決められた周波数が入力されているかの確認
                 return false;
             }
+            //周波数バンドに収まっているかの確認
+            if (!YCE19Utility.CheckFMBand(freqStr))
             {
-                //周波数バンドに収まっているかの確認
-                if (!YCE19Utility.CheckFMBand(freqStr))
-                {
-                    return false;
-                }
-                //周波数の重複チェック
-                if (!YCE19Utility.GetDataManager().chkFMDataListFreq(freqStr, _fmData.Index))
-                {
-                    return false;
-                }
+                return false;
+            }
+            //周波数の重複チェック
+            if (!YCE19Utility.GetDataManager().chkFMDataListFreq(freqStr, _fmData.Index))
+            {
+                return false;
             }
             return true;
         }
@@ -184,7 +182,7 @@ namespace SOLSAVO
                 upd = true;
             }
             // Any saved change marks the preset as enabled.
-            afterFMData.Enable = 1;
+            afterFMData.Enable = (byte)YCE19Utility.FMDataEnable.ENABLE;
 
             if (upd == true)
             {
@@ -199,12 +197,10 @@ namespace SOLSAVO
         public bool CheckData(out string errMessage)
         {
             //正常かを確認
-            bool retVal;
             FMData chkFMData;
-            retVal = createData(out chkFMData);
             // Fails for invalid input and also for valid but unsaved changes, so Cancel asks in
             // both cases.
-            if (retVal == false || chkFMData != null)
+            if (!createData(out chkFMData) || chkFMData != null)
             {
                 // The message depends on the enable state of the preset as loaded, not on the
                 // edited values.

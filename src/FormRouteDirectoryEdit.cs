@@ -362,7 +362,7 @@ namespace SOLSAVO
         private bool createData(out RouteData outputData)
         {
             outputData = null;
-            bool d = false;
+            bool changed = false;
 
             RouteData rtData = new RouteData();
             // Keep the original index so the store replaces this route rather than adding a new
@@ -384,7 +384,7 @@ namespace SOLSAVO
             rtData.RouteName = this.routeNameTextBoxRouteDirectoryEditRouteName.Text;
             if (!_RouteData.RouteName.Equals(rtData.RouteName))
             {
-                d = true;
+                changed = true;
             }
 
             rtData.MemberNumberArray = (int[])_MemberNumberArray.Clone();
@@ -394,7 +394,7 @@ namespace SOLSAVO
             {
                 if (_RouteData.MemberNumberArray[i] != rtData.MemberNumberArray[i])
                 {
-                    d = true;
+                    changed = true;
                     break;
                 }
             }
@@ -403,7 +403,7 @@ namespace SOLSAVO
 
             // When neither the name nor any slot changed, outputData stays null but the result is
             // still true.
-            if (d)
+            if (changed)
             {
                 outputData = rtData;
             }
@@ -426,14 +426,14 @@ namespace SOLSAVO
                 return;
             }
 
-            int c = 0;
+            int currentRowIndex = 0;
             if (dataGridViewRouteDirectoryEditMember.CurrentRow != null)
             {
-                // With no current row, c stays 0 and Up stays disabled.
-                c = dataGridViewRouteDirectoryEditMember.CurrentRow.Index;
+                // With no current row, currentRowIndex stays 0 and Up stays disabled.
+                currentRowIndex = dataGridViewRouteDirectoryEditMember.CurrentRow.Index;
             }
 
-            if (c == 0)
+            if (currentRowIndex == 0)
             {
                 buttonRouteDirectoryEditUp.Enabled = false;
             }
@@ -442,7 +442,7 @@ namespace SOLSAVO
                 buttonRouteDirectoryEditUp.Enabled = true;
             }
 
-            if (c == YCE19Utility.MaxRouteDirectoryMemberCount - 1)
+            if (currentRowIndex == YCE19Utility.MaxRouteDirectoryMemberCount - 1)
             {
                 buttonRouteDirectoryEditDown.Enabled = false;
             }
@@ -453,7 +453,7 @@ namespace SOLSAVO
 
             // Slots are counted from row 0, so count - 1 is the last member and Down cannot move
             // past it.
-            if (c == getMemberCount() - 1)
+            if (currentRowIndex == getMemberCount() - 1)
             {
                 buttonRouteDirectoryEditDown.Enabled = false;
             }
