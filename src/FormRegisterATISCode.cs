@@ -14,7 +14,7 @@ namespace SOLSAVO
         {
             InitializeComponent();
 
-            pictureBoxRegisterATISCodeWarning.Image = (Image)SystemIcons.Warning.ToBitmap();
+            pictureBoxRegisterATISCodeWarning.Image = SystemIcons.Warning.ToBitmap();
             labelRegisterATISCodeMessage1.Text = YCE19Resources.Dialog06_02_01;
             labelRegisterATISCodeMessage2.Text = YCE19Resources.Dialog06_02_02;
         }
@@ -111,7 +111,6 @@ namespace SOLSAVO
             // reg 0 and unreg 0xFF match and write, but reg 0xFF and unreg 0xFF become 0xFF vs 0
             // and cancel.
             int unregCount = (int)mgr.GetData(DataManager.DataManagerID.ATISCodeUnregistrationCount);
-            string originalATISCode = (string)mgr.GetData(DataManager.DataManagerID.ATISCode);
             //FF読込の場合、00に置き換える
             if (unregCount == 0xff) { unregCount = 0; }
             //登録数と登録解除数が同じならば、書き出しを実行する
@@ -190,7 +189,7 @@ namespace SOLSAVO
                 }
                 labelRegisterATISCodeMessage1.Text = message;
                 pictureBoxRegisterATISCodeWarning.Image.Dispose();
-                pictureBoxRegisterATISCodeWarning.Image = (Image)SystemIcons.Error.ToBitmap();
+                pictureBoxRegisterATISCodeWarning.Image = SystemIcons.Error.ToBitmap();
 
             }
             // Both outcomes end with only OK visible, so the write cannot be started twice from
