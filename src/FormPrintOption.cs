@@ -77,9 +77,8 @@ namespace SOLSAVO
                 // The dialog loses one checkbox height, and the buttons are placed again at the
                 // same distance from the bottom edge. For example, a Height of 300 with Save at Y
                 // 219 gives a separation of 81; after shrinking by 35, Height is 265 and Y is 184.
-                int oldHeight = this.checkBoxPrintOption6.Height;
                 int separation = this.Height - this.buttonPrintOptionSave.Location.Y;
-                this.Height -= oldHeight;
+                this.Height -= this.checkBoxPrintOption6.Height;
                 Point vector = this.buttonPrintOptionSave.Location;
                 vector.Y = this.Height - separation;
                 this.buttonPrintOptionSave.Location = vector;

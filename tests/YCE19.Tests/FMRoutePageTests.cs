@@ -6,7 +6,7 @@ using static SOLSAVO.Tests.PagesTests;
 
 namespace SOLSAVO.Tests
 {
-    public class FMRouteJobTests
+    public class FMRoutePageTests
     {
         private static void Click(Form page, string name)
         {
